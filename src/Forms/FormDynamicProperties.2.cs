@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Editor.Framework.Contents;
-using Editor.Framework.IO;
-using Editor.Properties;
 
 namespace Editor.Forms {
 	public partial class FormDynamicProperties : Form {

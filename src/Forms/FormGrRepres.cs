@@ -194,7 +194,7 @@ namespace Editor.Forms
 				lastSpriteSetWorkingDir = folderBrowserDialog.SelectedPath;
 
 				string[] allPngGraphics;
-				allPngGraphics = Directory.GetFiles(path.Replace( '/', '\\' ), "*.png");
+				allPngGraphics = Directory.GetFiles(path.Replace( '/', '/' ), "*.png");
 				if(allPngGraphics.Length == 0)
 				{
 					MessageBox.Show(EditorLoc.LocStr("ErrSpriteNoPng"), EditorLoc.LocStr("Error"),
@@ -2357,7 +2357,7 @@ namespace Editor.Forms
 				// taken in.
 				string fileName = textBoxCommands.SelectedText.Trim().Replace('/', Path.DirectorySeparatorChar);
 				string workingDir = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + 
-					"Scripts\\Generations\\";
+					"Scripts/Generations/";
 				string scriptWorkingDir = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar;
 
 				// A selected name is first looked up as a generated script, with ".lua" added.

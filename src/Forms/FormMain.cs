@@ -22,9 +22,12 @@ namespace Editor.Forms
 		private System.Windows.Forms.MainMenu mainMenu;
 		private System.Windows.Forms.MenuItem menuItemFile;
 		private System.Windows.Forms.MenuItem menuItemFileNewMission;
+		private System.Windows.Forms.MenuItem menuItemFileNewRoom;
 		private System.Windows.Forms.MenuItem menuItemFileOpenRoom;
 		private System.Windows.Forms.MenuItem menuItemFileReopenRoom;
 		private System.Windows.Forms.MenuItem menuItemFileSaveRoom;
+		private System.Windows.Forms.MenuItem menuItemFileSaveRoomAs;
+		private System.Windows.Forms.MenuItem menuItemFileExportDS;
 		private System.Windows.Forms.MenuItem menuItemFileSeparator1;
 		private System.Windows.Forms.MenuItem menuItemFileCustomMission;
 		private System.Windows.Forms.MenuItem menuItemFileCustomCampaign;
@@ -446,9 +449,12 @@ namespace Editor.Forms
 			this.mainMenu = new System.Windows.Forms.MainMenu();
 			this.menuItemFile = new System.Windows.Forms.MenuItem();
 			this.menuItemFileNewMission = new System.Windows.Forms.MenuItem();
+			this.menuItemFileNewRoom = new System.Windows.Forms.MenuItem();
 			this.menuItemFileOpenRoom = new System.Windows.Forms.MenuItem();
 			this.menuItemFileReopenRoom = new System.Windows.Forms.MenuItem();
 			this.menuItemFileSaveRoom = new System.Windows.Forms.MenuItem();
+			this.menuItemFileSaveRoomAs = new System.Windows.Forms.MenuItem();
+			this.menuItemFileExportDS = new System.Windows.Forms.MenuItem();
 			this.menuItemFileSeparator1 = new System.Windows.Forms.MenuItem();
 			this.menuItemFileCustomMission = new System.Windows.Forms.MenuItem();
 			this.menuItemFileCustomCampaign = new System.Windows.Forms.MenuItem();
@@ -563,9 +569,12 @@ namespace Editor.Forms
 			this.menuItemFile.Index = 0;
 			this.menuItemFile.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 																						  this.menuItemFileNewMission,
+																						  this.menuItemFileNewRoom,
 																						  this.menuItemFileOpenRoom,
 																						  this.menuItemFileReopenRoom,
 																						  this.menuItemFileSaveRoom,
+																						  this.menuItemFileSaveRoomAs,
+																						  this.menuItemFileExportDS,
 																						  this.menuItemFileSeparator1,
 																						  this.menuItemFileCustomMission,
 																						  this.menuItemFileCustomCampaign,
@@ -586,10 +595,20 @@ namespace Editor.Forms
 			this.menuItemFileNewMission.Visible = ((bool)(resources.GetObject("menuItemFileNewMission.Visible")));
 			this.menuItemFileNewMission.Click += new System.EventHandler(this.menuItemFileNewMission_Click);
 			// 
+			// menuItemFileNewRoom
+			// 
+			this.menuItemFileNewRoom.Enabled = ((bool)(resources.GetObject("menuItemFileNewRoom.Enabled")));
+			this.menuItemFileNewRoom.Index = 1;
+			this.menuItemFileNewRoom.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileNewRoom.Shortcut")));
+			this.menuItemFileNewRoom.ShowShortcut = ((bool)(resources.GetObject("menuItemFileNewRoom.ShowShortcut")));
+			this.menuItemFileNewRoom.Text = resources.GetString("menuItemFileNewRoom.Text");
+			this.menuItemFileNewRoom.Visible = ((bool)(resources.GetObject("menuItemFileNewRoom.Visible")));
+			this.menuItemFileNewRoom.Click += new System.EventHandler(this.menuItemFileNewRoom_Click);
+			// 
 			// menuItemFileOpenRoom
 			// 
 			this.menuItemFileOpenRoom.Enabled = ((bool)(resources.GetObject("menuItemFileOpenRoom.Enabled")));
-			this.menuItemFileOpenRoom.Index = 1;
+			this.menuItemFileOpenRoom.Index = 2;
 			this.menuItemFileOpenRoom.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileOpenRoom.Shortcut")));
 			this.menuItemFileOpenRoom.ShowShortcut = ((bool)(resources.GetObject("menuItemFileOpenRoom.ShowShortcut")));
 			this.menuItemFileOpenRoom.Text = resources.GetString("menuItemFileOpenRoom.Text");
@@ -599,7 +618,7 @@ namespace Editor.Forms
 			// menuItemFileReopenRoom
 			// 
 			this.menuItemFileReopenRoom.Enabled = ((bool)(resources.GetObject("menuItemFileReopenRoom.Enabled")));
-			this.menuItemFileReopenRoom.Index = 2;
+			this.menuItemFileReopenRoom.Index = 3;
 			this.menuItemFileReopenRoom.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileReopenRoom.Shortcut")));
 			this.menuItemFileReopenRoom.ShowShortcut = ((bool)(resources.GetObject("menuItemFileReopenRoom.ShowShortcut")));
 			this.menuItemFileReopenRoom.Text = resources.GetString("menuItemFileReopenRoom.Text");
@@ -609,17 +628,37 @@ namespace Editor.Forms
 			// menuItemFileSaveRoom
 			// 
 			this.menuItemFileSaveRoom.Enabled = ((bool)(resources.GetObject("menuItemFileSaveRoom.Enabled")));
-			this.menuItemFileSaveRoom.Index = 3;
+			this.menuItemFileSaveRoom.Index = 4;
 			this.menuItemFileSaveRoom.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileSaveRoom.Shortcut")));
 			this.menuItemFileSaveRoom.ShowShortcut = ((bool)(resources.GetObject("menuItemFileSaveRoom.ShowShortcut")));
 			this.menuItemFileSaveRoom.Text = resources.GetString("menuItemFileSaveRoom.Text");
 			this.menuItemFileSaveRoom.Visible = ((bool)(resources.GetObject("menuItemFileSaveRoom.Visible")));
 			this.menuItemFileSaveRoom.Click += new System.EventHandler(this.menuItemFileSaveRoom_Click);
 			// 
+			// menuItemFileSaveRoomAs
+			// 
+			this.menuItemFileSaveRoomAs.Enabled = ((bool)(resources.GetObject("menuItemFileSaveRoomAs.Enabled")));
+			this.menuItemFileSaveRoomAs.Index = 5;
+			this.menuItemFileSaveRoomAs.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileSaveRoomAs.Shortcut")));
+			this.menuItemFileSaveRoomAs.ShowShortcut = ((bool)(resources.GetObject("menuItemFileSaveRoomAs.ShowShortcut")));
+			this.menuItemFileSaveRoomAs.Text = resources.GetString("menuItemFileSaveRoomAs.Text");
+			this.menuItemFileSaveRoomAs.Visible = ((bool)(resources.GetObject("menuItemFileSaveRoomAs.Visible")));
+			this.menuItemFileSaveRoomAs.Click += new System.EventHandler(this.menuItemFileSaveRoomAs_Click);
+			// 
+			// menuItemFileExportDS
+			// 
+			this.menuItemFileExportDS.Enabled = ((bool)(resources.GetObject("menuItemFileExportDS.Enabled")));
+			this.menuItemFileExportDS.Index = 6;
+			this.menuItemFileExportDS.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileExportDS.Shortcut")));
+			this.menuItemFileExportDS.ShowShortcut = ((bool)(resources.GetObject("menuItemFileExportDS.ShowShortcut")));
+			this.menuItemFileExportDS.Text = resources.GetString("menuItemFileExportDS.Text");
+			this.menuItemFileExportDS.Visible = ((bool)(resources.GetObject("menuItemFileExportDS.Visible")));
+			this.menuItemFileExportDS.Click += new System.EventHandler(this.menuItemFileExportDS_Click);
+			// 
 			// menuItemFileSeparator1
 			// 
 			this.menuItemFileSeparator1.Enabled = ((bool)(resources.GetObject("menuItemFileSeparator1.Enabled")));
-			this.menuItemFileSeparator1.Index = 4;
+			this.menuItemFileSeparator1.Index = 7;
 			this.menuItemFileSeparator1.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileSeparator1.Shortcut")));
 			this.menuItemFileSeparator1.ShowShortcut = ((bool)(resources.GetObject("menuItemFileSeparator1.ShowShortcut")));
 			this.menuItemFileSeparator1.Text = resources.GetString("menuItemFileSeparator1.Text");
@@ -628,7 +667,7 @@ namespace Editor.Forms
 			// menuItemFileCustomMission
 			// 
 			this.menuItemFileCustomMission.Enabled = ((bool)(resources.GetObject("menuItemFileCustomMission.Enabled")));
-			this.menuItemFileCustomMission.Index = 5;
+			this.menuItemFileCustomMission.Index = 8;
 			this.menuItemFileCustomMission.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileCustomMission.Shortcut")));
 			this.menuItemFileCustomMission.ShowShortcut = ((bool)(resources.GetObject("menuItemFileCustomMission.ShowShortcut")));
 			this.menuItemFileCustomMission.Text = resources.GetString("menuItemFileCustomMission.Text");
@@ -638,7 +677,7 @@ namespace Editor.Forms
 			// menuItemFileCustomCampaign
 			// 
 			this.menuItemFileCustomCampaign.Enabled = ((bool)(resources.GetObject("menuItemFileCustomCampaign.Enabled")));
-			this.menuItemFileCustomCampaign.Index = 6;
+			this.menuItemFileCustomCampaign.Index = 9;
 			this.menuItemFileCustomCampaign.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileCustomCampaign.Shortcut")));
 			this.menuItemFileCustomCampaign.ShowShortcut = ((bool)(resources.GetObject("menuItemFileCustomCampaign.ShowShortcut")));
 			this.menuItemFileCustomCampaign.Text = resources.GetString("menuItemFileCustomCampaign.Text");
@@ -648,7 +687,7 @@ namespace Editor.Forms
 			// menuItemFileSeparator2
 			// 
 			this.menuItemFileSeparator2.Enabled = ((bool)(resources.GetObject("menuItemFileSeparator2.Enabled")));
-			this.menuItemFileSeparator2.Index = 7;
+			this.menuItemFileSeparator2.Index = 10;
 			this.menuItemFileSeparator2.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileSeparator2.Shortcut")));
 			this.menuItemFileSeparator2.ShowShortcut = ((bool)(resources.GetObject("menuItemFileSeparator2.ShowShortcut")));
 			this.menuItemFileSeparator2.Text = resources.GetString("menuItemFileSeparator2.Text");
@@ -657,7 +696,7 @@ namespace Editor.Forms
 			// menuItemFileExit
 			// 
 			this.menuItemFileExit.Enabled = ((bool)(resources.GetObject("menuItemFileExit.Enabled")));
-			this.menuItemFileExit.Index = 8;
+			this.menuItemFileExit.Index = 11;
 			this.menuItemFileExit.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemFileExit.Shortcut")));
 			this.menuItemFileExit.ShowShortcut = ((bool)(resources.GetObject("menuItemFileExit.ShowShortcut")));
 			this.menuItemFileExit.Text = resources.GetString("menuItemFileExit.Text");
@@ -1545,8 +1584,8 @@ namespace Editor.Forms
 			if(formNewMission.ShowDialog() == DialogResult.OK) {
 
 				// The mission name is required, and the campaign name is optional. A campaign room
-				// is saved as Custom\Campaigns\<campaign>\Rooms\<mission>.txt, and a mission as
-				// Custom\Missions\<mission>\room.txt.
+				// is saved as Custom/Campaigns/<campaign>/Rooms/<mission>.txt, and a mission as
+				// Custom/Missions/<mission>/room.txt.
 				if(formNewMission.textBoxMissionName.Text != "" && formNewMission.textBoxMissionName.Text.IndexOfAny(Path.InvalidPathChars) == -1) {
 					if(
 						formNewMission.textBoxCampaignName.Text == "" || 
@@ -1568,19 +1607,19 @@ namespace Editor.Forms
 
 						string dir;
 						if(formNewMission.textBoxCampaignName.Text != "") {
-							dir = @"Custom\Campaigns\" + formNewMission.textBoxCampaignName.Text + @"\Rooms";
+							dir = @"Custom/Campaigns/" + formNewMission.textBoxCampaignName.Text + @"/Rooms";
 						} else {
-							dir = @"Custom\Missions\" 
+							dir = @"Custom/Missions/" 
 								+ formNewMission.textBoxMissionName.Text;
 						}
 						Directory.CreateDirectory(dir);
 						string roomFileName;
 						if(formNewMission.textBoxCampaignName.Text != "") {
-							roomFileName = dir + @"\" 
+							roomFileName = dir + @"/" 
 								+ formNewMission.textBoxMissionName.Text 
 								+ @".txt";
 						} else {
-							roomFileName = dir + @"\room.txt";
+							roomFileName = dir + @"/room.txt";
 						}
 
 						// The room is saved immediately, so a new mission always has a file name.
