@@ -225,7 +225,10 @@ namespace Editor.Forms
 				MessageBox.Show(String.Format(EditorLoc.LocStr("ErrLoadRoom"), roomFileName), EditorLoc.LocStr("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
 				lastSavedFileName = "";
 				menuItemFileNewMission_Click(this, new EventArgs());
-				if(lastSavedFileName == "") Close();
+				// Closing is deferred: a form closed while it loads is not yet fully created.
+				if(lastSavedFileName == "") BeginInvoke(new MethodInvoker(Close));
+				// The new mission (or none) replaces the room that failed to load.
+				return;
 			}
 			lastSavedFileName = roomFileName;
 			RoomModified(false);
@@ -1427,7 +1430,8 @@ namespace Editor.Forms
 			} else {
 				menuItemFileNewMission_Click(sender, e);
 				// If no mission was created there is no room to edit, so the editor closes.
-				if(lastSavedFileName == "") Close();
+				// Closing is deferred: a form closed while it loads is not yet fully created.
+				if(lastSavedFileName == "") BeginInvoke(new MethodInvoker(Close));
 			}
 		}
 

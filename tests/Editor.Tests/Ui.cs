@@ -21,6 +21,21 @@ namespace Editor.Tests
 	/// </summary>
 	public static class Ui
 	{
+		/// <summary>
+		/// Base of the tests that open windows: after each test every window is closed, and a
+		/// modal window that the test did not expect fails it.
+		/// </summary>
+		public class Test : IDisposable
+		{
+			public void Dispose()
+			{
+				Run(CloseAll);
+				List<string> unexpected = new List<string>(Unexpected);
+				Unexpected.Clear();
+				Assert.Empty(unexpected);
+			}
+		}
+
 		static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
 		static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
 		public static readonly List<string> Unexpected = new List<string>();
@@ -150,12 +165,14 @@ namespace Editor.Tests
 
 		/// <summary>
 		/// Starts the editor as Main does, with the given last room in its registry key ("" for
-		/// none), and shows it; the dialogs that the start opens take the answers queued before.
+		/// none, null keeps what the last run stored), and shows it; the dialogs that the start
+		/// opens take the answers queued before.
 		/// </summary>
 		public static FormMain Start(string lastRoom)
 		{
 			FormMain main = new FormMain();
-			Get<RegistryKey>(main, "registryKey").SetValue("LastEditedRoom", lastRoom);
+			if (lastRoom != null)
+				Get<RegistryKey>(main, "registryKey").SetValue("LastEditedRoom", lastRoom);
 			main.Show();
 			Application.DoEvents();
 			return main;
