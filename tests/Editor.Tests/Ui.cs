@@ -118,11 +118,19 @@ namespace Editor.Tests
 		public static IEnumerable<Control> All(Control parent) =>
 			parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
-		public static T Get<T>(object obj, string name) =>
-			(T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
+		public static T Get<T>(object obj, string name) => (T)Field(obj, name).GetValue(obj);
 
-		public static void Set(object obj, string name, object value) =>
-			obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(obj, value);
+		public static void Set(object obj, string name, object value) => Field(obj, name).SetValue(obj, value);
+
+		static FieldInfo Field(object obj, string name)
+		{
+			for (Type type = obj.GetType(); ; type = type.BaseType)
+			{
+				FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+				if (field != null)
+					return field;
+			}
+		}
 
 		public static object Call(object obj, string name, params object[] args) =>
 			obj.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(obj, args);
@@ -139,6 +147,40 @@ namespace Editor.Tests
 				Call(main, "toolBar_ButtonClick", main, new ToolBarButtonClickEventArgs((ToolBarButton)item));
 			Application.DoEvents();
 		}
+
+		public static CEditorInterface Engine(FormMain main) => Get<CEditorInterface>(main, "editorInterface");
+
+		/// <summary>
+		/// Sends a mouse event ("Down", "Up", "Move", "Wheel") to the room view at the centre of a
+		/// field (30 x 30 pixels, as the tests' rooms have), through FormMain's own handler.
+		/// </summary>
+		public static void Mouse(FormMain main, string what, MouseButtons button, int fieldX, int fieldY, int clicks = 1, int delta = 0) =>
+			Pixel(main, what, button, fieldX * 30 + 15, fieldY * 30 + 15, clicks, delta);
+
+		public static void Pixel(FormMain main, string what, MouseButtons button, int x, int y, int clicks = 1, int delta = 0) =>
+			Call(main, "panelRenderTarget_Mouse" + what, main.panelRenderTarget, new MouseEventArgs(button, clicks, x, y, delta));
+
+		/// <summary>
+		/// A click on a field: button down and up.
+		/// </summary>
+		public static void Click(FormMain main, MouseButtons button, int fieldX, int fieldY)
+		{
+			Mouse(main, "Down", button, fieldX, fieldY);
+			Mouse(main, "Up", button, fieldX, fieldY);
+		}
+
+		public static void Key(FormMain main, string what, Keys keys) =>
+			Call(main, "FormMain_Key" + what, main, new KeyEventArgs(keys));
+
+		/// <summary>
+		/// Answers the next modal window, an open or save dialog of Mono, with a file name.
+		/// </summary>
+		public static void AnswerFile(FileDialog dialog, string fileName) =>
+			Answer(f =>
+			{
+				Get<ComboBox>(dialog, "fileNameComboBox").Text = fileName;
+				Get<Button>(dialog, "openSaveButton").PerformClick();
+			});
 
 		/// <summary>
 		/// Makes a fresh copy of the stand-in game folder and works in it.
