@@ -73,6 +73,7 @@ public class CEditorInterface
 	int selected = -1, selBeamObj = -1, selBeam = -1, shiftObj = -1, shiftDx, shiftDy;
 	int renderX, renderY;
 	Control target;
+	Timer renderTimer;
 	string gameCopy;
 	bool paused;
 	List<string> undo = new List<string>(), redo = new List<string>();
@@ -86,8 +87,15 @@ public class CEditorInterface
 
 	// ---- Application, drawing, game mode ----
 
-	public void CreateApp(ulong windowHandle) { target = Control.FromHandle((IntPtr)(long)windowHandle); }
-	public void CloseApp() { target = null; }
+	// Like the engine's renderer, the target is repainted continuously, so every change shows.
+	public void CreateApp(ulong windowHandle)
+	{
+		target = Control.FromHandle((IntPtr)(long)windowHandle);
+		renderTimer = new Timer { Interval = 100 };
+		renderTimer.Tick += (s, e) => target?.Invalidate();
+		renderTimer.Start();
+	}
+	public void CloseApp() { target = null; renderTimer?.Dispose(); }
 	public void SetRenderingSize(int dx, int dy) { renderX = dx; renderY = dy; }
 	public int GetRenderingSizeX() => renderX;
 	public int GetRenderingSizeY() => renderY;
