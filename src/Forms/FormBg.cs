@@ -51,6 +51,12 @@ namespace Editor.Forms
 		private System.Windows.Forms.TextBox textBoxMvSpeed;
 		private System.Windows.Forms.Label labelMvDirection;
 		private System.Windows.Forms.TextBox textBoxMvDirection;
+		private System.Windows.Forms.Label labelPos;
+		private System.Windows.Forms.TextBox textBoxPosX;
+		private System.Windows.Forms.TextBox textBoxPosY;
+		private System.Windows.Forms.Label labelSize;
+		private System.Windows.Forms.TextBox textBoxSizeW;
+		private System.Windows.Forms.TextBox textBoxSizeH;
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -142,6 +148,12 @@ namespace Editor.Forms
 			this.textBoxMvSpeed = new System.Windows.Forms.TextBox();
 			this.labelMvDirection = new System.Windows.Forms.Label();
 			this.textBoxMvDirection = new System.Windows.Forms.TextBox();
+			this.labelPos = new System.Windows.Forms.Label();
+			this.textBoxPosX = new System.Windows.Forms.TextBox();
+			this.textBoxPosY = new System.Windows.Forms.TextBox();
+			this.labelSize = new System.Windows.Forms.Label();
+			this.textBoxSizeW = new System.Windows.Forms.TextBox();
+			this.textBoxSizeH = new System.Windows.Forms.TextBox();
 			this.SuspendLayout();
 			// 
 			// listBoxRects
@@ -482,10 +494,72 @@ namespace Editor.Forms
 			this.textBoxMvDirection.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxField_KeyPress);
 			this.textBoxMvDirection.Validated += new System.EventHandler(this.textBoxField_Validated);
 			// 
+			// labelPos
+			// 
+			this.labelPos.Location = new System.Drawing.Point(8, 419);
+			this.labelPos.Name = "labelPos";
+			this.labelPos.Size = new System.Drawing.Size(80, 16);
+			this.labelPos.TabIndex = 37;
+			this.labelPos.Text = "Position X, Y:";
+			// 
+			// textBoxPosX
+			// 
+			this.textBoxPosX.Location = new System.Drawing.Point(92, 416);
+			this.textBoxPosX.Name = "textBoxPosX";
+			this.textBoxPosX.Size = new System.Drawing.Size(60, 20);
+			this.textBoxPosX.TabIndex = 38;
+			this.textBoxPosX.Text = "";
+			this.textBoxPosX.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxField_KeyPress);
+			this.textBoxPosX.Validated += new System.EventHandler(this.textBoxField_Validated);
+			// 
+			// textBoxPosY
+			// 
+			this.textBoxPosY.Location = new System.Drawing.Point(160, 416);
+			this.textBoxPosY.Name = "textBoxPosY";
+			this.textBoxPosY.Size = new System.Drawing.Size(60, 20);
+			this.textBoxPosY.TabIndex = 39;
+			this.textBoxPosY.Text = "";
+			this.textBoxPosY.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxField_KeyPress);
+			this.textBoxPosY.Validated += new System.EventHandler(this.textBoxField_Validated);
+			// 
+			// labelSize
+			// 
+			this.labelSize.Location = new System.Drawing.Point(8, 443);
+			this.labelSize.Name = "labelSize";
+			this.labelSize.Size = new System.Drawing.Size(80, 16);
+			this.labelSize.TabIndex = 40;
+			this.labelSize.Text = "Size W, H:";
+			// 
+			// textBoxSizeW
+			// 
+			this.textBoxSizeW.Location = new System.Drawing.Point(92, 440);
+			this.textBoxSizeW.Name = "textBoxSizeW";
+			this.textBoxSizeW.Size = new System.Drawing.Size(60, 20);
+			this.textBoxSizeW.TabIndex = 41;
+			this.textBoxSizeW.Text = "";
+			this.textBoxSizeW.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxField_KeyPress);
+			this.textBoxSizeW.Validated += new System.EventHandler(this.textBoxField_Validated);
+			// 
+			// textBoxSizeH
+			// 
+			this.textBoxSizeH.Location = new System.Drawing.Point(160, 440);
+			this.textBoxSizeH.Name = "textBoxSizeH";
+			this.textBoxSizeH.Size = new System.Drawing.Size(60, 20);
+			this.textBoxSizeH.TabIndex = 42;
+			this.textBoxSizeH.Text = "";
+			this.textBoxSizeH.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxField_KeyPress);
+			this.textBoxSizeH.Validated += new System.EventHandler(this.textBoxField_Validated);
+			// 
 			// FormBg
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
-			this.ClientSize = new System.Drawing.Size(336, 420);
+			this.ClientSize = new System.Drawing.Size(336, 468);
+			this.Controls.Add(this.textBoxSizeH);
+			this.Controls.Add(this.textBoxSizeW);
+			this.Controls.Add(this.labelSize);
+			this.Controls.Add(this.textBoxPosY);
+			this.Controls.Add(this.textBoxPosX);
+			this.Controls.Add(this.labelPos);
 			this.Controls.Add(this.textBoxMvDirection);
 			this.Controls.Add(this.labelMvDirection);
 			this.Controls.Add(this.textBoxMvSpeed);
@@ -644,6 +718,10 @@ namespace Editor.Forms
 				textBoxColorB.Text = "";
 				textBoxMvSpeed.Text = "";
 				textBoxMvDirection.Text = "";
+				textBoxPosX.Text = "";
+				textBoxPosY.Text = "";
+				textBoxSizeW.Text = "";
+				textBoxSizeH.Text = "";
 			}
 			else
 			{
@@ -665,6 +743,10 @@ namespace Editor.Forms
 				textBoxColorB.Text = bgRect.color.B.ToString();
 				textBoxMvSpeed.Text = bgRect.mvSpeed.ToString(ci);
 				textBoxMvDirection.Text = bgRect.mvDirection;
+				textBoxPosX.Text = bgRect.pos.X.ToString();
+				textBoxPosY.Text = bgRect.pos.Y.ToString();
+				textBoxSizeW.Text = bgRect.size.Width.ToString();
+				textBoxSizeH.Text = bgRect.size.Height.ToString();
 			}
 			fillingControls = false;
 		}
@@ -715,6 +797,14 @@ namespace Editor.Forms
 			if (float.TryParse(textBoxMvSpeed.Text, NumberStyles.Float, ci, out f))
 				bgRect.mvSpeed = f;
 			bgRect.mvDirection = textBoxMvDirection.Text;
+			if (int.TryParse(textBoxPosX.Text, out i))
+				bgRect.pos.X = i;
+			if (int.TryParse(textBoxPosY.Text, out i))
+				bgRect.pos.Y = i;
+			if (int.TryParse(textBoxSizeW.Text, out i))
+				bgRect.size.Width = i;
+			if (int.TryParse(textBoxSizeH.Text, out i))
+				bgRect.size.Height = i;
 
 			if (bgRect.Encode() != before)
 				bgTool.ActiveBgRectChanged(true, true);

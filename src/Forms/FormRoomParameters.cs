@@ -161,7 +161,9 @@ namespace Editor.Forms
 				editorInterface.SetRoomSize(xSize, ySize);
 				formMain.ResizeRenderingPanel();
 				formMain.panelRenderTarget.Invalidate();
-				formMain.formDynamicProperties.UpdateContents();
+				// The selected object may have been dropped and the ids after it shifted, so the
+				// selection is read back (which also refreshes the properties window).
+				formMain.ActiveObjectId = editorInterface.GetSelectedObject();
 			}
 
 			this.DialogResult = DialogResult.OK;
