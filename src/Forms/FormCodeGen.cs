@@ -682,7 +682,7 @@ namespace Editor.Forms
 					fileName = fileName.Replace(Path.DirectorySeparatorChar, '/');
 					// The drag payload is "FF2DD;" followed by the path relative to the working
 					// directory, always with '/' separators.
-					listBoxFiles.DoDragDrop("FF2DD;" + fileName, System.Windows.Forms.DragDropEffects.Link);  // Starts the Drag-and-Drop Process
+					listBoxFiles.DoDragDrop("FF2DD;" + fileName, System.Windows.Forms.DragDropEffects.Copy);  // Starts the Drag-and-Drop Process
 				}
 			}		
 		}

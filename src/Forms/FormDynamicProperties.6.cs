@@ -44,7 +44,7 @@ namespace Editor.Forms
                 // Browse for file.
                 openFileDialog.FileName = "";
                 openFileDialog.InitialDirectory =
-                    System.IO.Directory.GetCurrentDirectory() + "\\Custom";
+                    System.IO.Directory.GetCurrentDirectory() + "/Custom";
                 openFileDialog.FilterIndex = 1;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
@@ -100,7 +100,7 @@ namespace Editor.Forms
                 // Browse for file.
                 openFileDialog.FileName = "";
                 openFileDialog.InitialDirectory =
-                    System.IO.Directory.GetCurrentDirectory() + "\\Music";
+                    System.IO.Directory.GetCurrentDirectory() + "/Music";
                 openFileDialog.FilterIndex = 2;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
@@ -129,7 +129,7 @@ namespace Editor.Forms
                 // Browse for file.
                 openFileDialog.FileName = "";
                 openFileDialog.InitialDirectory =
-                    System.IO.Directory.GetCurrentDirectory() + "\\Graphics\\Iface\\rooms_background";
+                    System.IO.Directory.GetCurrentDirectory() + "/Graphics/Iface/rooms_background";
                 openFileDialog.FilterIndex = 3;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
@@ -228,7 +228,7 @@ namespace Editor.Forms
                 // Browse for file.
                 openFileDialog.FileName = "";
                 openFileDialog.InitialDirectory =
-                    System.IO.Directory.GetCurrentDirectory() + "\\Custom";
+                    System.IO.Directory.GetCurrentDirectory() + "/Custom";
                 openFileDialog.FilterIndex = 6;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
@@ -257,7 +257,7 @@ namespace Editor.Forms
                 // Browse for file.
                 openFileDialog.FileName = "";
                 openFileDialog.InitialDirectory =
-                    System.IO.Directory.GetCurrentDirectory() + "\\Custom";
+                    System.IO.Directory.GetCurrentDirectory() + "/Custom";
                 openFileDialog.FilterIndex = 5;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
@@ -434,7 +434,7 @@ namespace Editor.Forms
                 // Browse for file.
                 openFileDialog.FileName = "";
                 openFileDialog.InitialDirectory =
-                    System.IO.Directory.GetCurrentDirectory() + "\\Custom";
+                    System.IO.Directory.GetCurrentDirectory() + "/Custom";
                 openFileDialog.FilterIndex = 4;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {

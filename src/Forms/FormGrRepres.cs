@@ -389,10 +389,11 @@ namespace Editor.Forms
 			if (treeViewGrRepres.SelectedNode != null)
 			{
 				GrElDescription grElDescription = (GrElDescription)treeViewGrRepres.SelectedNode.Tag;
-				numericUpDownLayer.Enabled = true;
 				// The designer limits the layer to the range -1..2. A stored layer outside that
-				// range makes the Value setter throw.
+				// range makes the Value setter throw. The box is enabled only after its value is
+				// set, so numericUpDownLayer_ValueChanged takes only the user's changes.
 				numericUpDownLayer.Value = grElDescription.layer;
+				numericUpDownLayer.Enabled = true;
 				switch(grElDescription.type)
 				{
 					case "Container":
@@ -755,9 +756,9 @@ namespace Editor.Forms
 
 			// These are the starting folders for the file dialogs. Each one is replaced by the
 			// last folder the user picked.
-			lastSpriteWorkingDir = Directory.GetCurrentDirectory() + "\\Graphics";
-			lastSpriteSetWorkingDir = Directory.GetCurrentDirectory() + "\\Graphics";
-			lastScriptWorkingDir = Directory.GetCurrentDirectory() + "\\Scripts\\Generations";
+			lastSpriteWorkingDir = Directory.GetCurrentDirectory() + "/Graphics";
+			lastSpriteSetWorkingDir = Directory.GetCurrentDirectory() + "/Graphics";
+			lastScriptWorkingDir = Directory.GetCurrentDirectory() + "/Scripts/Generations";
 
 			UpdateModifGUI();
 		}
@@ -1630,7 +1631,7 @@ namespace Editor.Forms
 			this.numericUpDownLayer.ThousandsSeparator = ((bool)(resources.GetObject("numericUpDownLayer.ThousandsSeparator")));
 			this.numericUpDownLayer.UpDownAlign = ((System.Windows.Forms.LeftRightAlignment)(resources.GetObject("numericUpDownLayer.UpDownAlign")));
 			this.numericUpDownLayer.Visible = ((bool)(resources.GetObject("numericUpDownLayer.Visible")));
-			this.numericUpDownLayer.Click += new System.EventHandler(this.numericUpDownLayer_ValueChanged);
+			this.numericUpDownLayer.ValueChanged += new System.EventHandler(this.numericUpDownLayer_ValueChanged);
 			// 
 			// tabPageConstrCommands
 			// 
@@ -2033,8 +2034,9 @@ namespace Editor.Forms
 			TreeNode crNode = treeViewGrRepres.SelectedNode;
 			TreeNode parentNode = treeViewGrRepres.SelectedNode.Parent;
 
-			treeViewGrRepres.Nodes.Remove(crNode);
-			parentNode.Nodes.Insert(crNode.Index-1, crNode);
+			int index = crNode.Index;
+			crNode.Remove();
+			parentNode.Nodes.Insert(index-1, crNode);
 
 			treeViewGrRepres.SelectedNode = crNode;
 
@@ -2046,8 +2048,9 @@ namespace Editor.Forms
 			TreeNode crNode = treeViewGrRepres.SelectedNode;
 			TreeNode parentNode = treeViewGrRepres.SelectedNode.Parent;
 
-			treeViewGrRepres.Nodes.Remove(crNode);
-			parentNode.Nodes.Insert(crNode.Index+1, crNode);
+			int index = crNode.Index;
+			crNode.Remove();
+			parentNode.Nodes.Insert(index+1, crNode);
 
 			treeViewGrRepres.SelectedNode = crNode;
 
@@ -2143,7 +2146,7 @@ namespace Editor.Forms
 		/// </summary>
 		private void numericUpDownLayer_ValueChanged(object sender, System.EventArgs e)
 		{
-			if (treeViewGrRepres.SelectedNode != null)
+			if (numericUpDownLayer.Enabled)
 			{
 				GrElDescription grElDescription = (GrElDescription)treeViewGrRepres.SelectedNode.Tag;
 				grElDescription.layer = (int)numericUpDownLayer.Value;
@@ -2192,7 +2195,9 @@ namespace Editor.Forms
 
 		private void textBoxFrom_Validated(object sender, System.EventArgs e)
 		{
-			if (treeViewGrRepres.SelectedNode != null)
+			// Closing the form validates every box, disabled ones too. The frame boxes are enabled
+			// only for a sprite set; otherwise they are empty.
+			if (textBoxFrom.Enabled)
 			{
 				GrElDescription grElDescription = (GrElDescription)treeViewGrRepres.SelectedNode.Tag;
 				// A non-numeric entry makes Convert.ToInt32 throw a FormatException.
@@ -2205,7 +2210,7 @@ namespace Editor.Forms
 
 		private void textBoxTo_Validated(object sender, System.EventArgs e)
 		{
-			if (treeViewGrRepres.SelectedNode != null)
+			if (textBoxTo.Enabled)
 			{
 				GrElDescription grElDescription = (GrElDescription)treeViewGrRepres.SelectedNode.Tag;
 				grElDescription.to = Convert.ToInt32(textBoxTo.Text);
@@ -2217,7 +2222,7 @@ namespace Editor.Forms
 
 		private void textBoxStep_Validated(object sender, System.EventArgs e)
 		{
-			if (treeViewGrRepres.SelectedNode != null)
+			if (textBoxStep.Enabled)
 			{
 				GrElDescription grElDescription = (GrElDescription)treeViewGrRepres.SelectedNode.Tag;
 				grElDescription.step = Convert.ToInt32(textBoxStep.Text);
@@ -2296,9 +2301,9 @@ namespace Editor.Forms
 			// The start marker includes "\r\n" because the box always holds CRLF line ends. The
 			// end index is pushed past the 34-character end marker, so the block covers both
 			// markers. For example, with the start marker at 10 and the end marker at 50, the
-			// range is 10 to 84.
+			// range is 10 to 84. The end marker is looked for after the start marker.
 			startIndex = textBoxCommands.Text.IndexOf("-- code generated with tool\r\n");
-			endIndex = textBoxCommands.Text.IndexOf("-- end of code generated with tool");
+			endIndex = textBoxCommands.Text.IndexOf("-- end of code generated with tool", Math.Max(startIndex, 0));
 
 			if (endIndex != -1)
 			{
@@ -2312,8 +2317,11 @@ namespace Editor.Forms
 		{
 			constrCmdsChanged = true;
 
-			/// Remove, then add all the 'carriage returns'.
+			/// Remove, then add all the 'carriage returns'. Setting Text moves the caret to the
+			/// start, so it is put back at the same distance from the end.
+			int caretFromEnd = textBoxCommands.Text.Length - textBoxCommands.SelectionStart;
 			textBoxCommands.Text = textBoxCommands.Text.Replace("\r", "").Replace("\n", "\r\n");
+			textBoxCommands.Select(textBoxCommands.Text.Length - caretFromEnd, 0);
 		}
 
 		private void contextMenuCmds_Popup(object sender, System.EventArgs e)
@@ -2471,9 +2479,10 @@ namespace Editor.Forms
 		private void menuItemFromCodeGenTool_Click(object sender, System.EventArgs e)
 		{
 			/// Najpierw kasujemy zaznaczony wczesniej kawalek.
+			// Mono's SelectionLength miscounts line ends, so the selected text gives the length.
 			int selStart = textBoxCommands.SelectionStart;
 			textBoxCommands.Text = textBoxCommands.Text.Remove(selStart, 
-				textBoxCommands.SelectionLength);
+				textBoxCommands.SelectedText.Length);
 
 			/// Pobieramy kod z narzedzia CodeGenTool.
 			string codeFromTool = grRepresTool.GetCodeGenCode();

@@ -1521,7 +1521,7 @@ namespace Editor.Forms
 			if(!ConditionalSave()) return;
 
 			openFileDialog.FileName = "";
-			openFileDialog.InitialDirectory = Directory.GetCurrentDirectory() + "\\Custom";
+			openFileDialog.InitialDirectory = Directory.GetCurrentDirectory() + "/Custom";
 			if(openFileDialog.ShowDialog() == DialogResult.OK) {
 				string dir = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar;
 				// Room names are kept relative to the working directory with '/' separators,
@@ -1559,7 +1559,7 @@ namespace Editor.Forms
 		private void menuItemFileSaveRoomAs_Click(object sender, System.EventArgs e)
 		{
 			saveFileDialog.FileName = "";
-			saveFileDialog.InitialDirectory = Directory.GetCurrentDirectory() + "\\Custom";
+			saveFileDialog.InitialDirectory = Directory.GetCurrentDirectory() + "/Custom";
 			saveFileDialog.FilterIndex = 1;
 			if(saveFileDialog.ShowDialog() == DialogResult.OK) {
 				SaveRoom(saveFileDialog.FileName);
@@ -1569,7 +1569,7 @@ namespace Editor.Forms
 		private void menuItemFileExportDS_Click(object sender, System.EventArgs e)
 		{
 			saveFileDialog.FileName = "";
-			saveFileDialog.InitialDirectory = Directory.GetCurrentDirectory() + "\\RoomsDS";
+			saveFileDialog.InitialDirectory = Directory.GetCurrentDirectory() + "/RoomsDS";
 			saveFileDialog.FilterIndex = 2;
 			if(saveFileDialog.ShowDialog() == DialogResult.OK) {
 				if(InGameMode && MessageBox.Show(EditorLoc.LocStr("WrnSaveRoomGameMode"), EditorLoc.LocStr("Warning"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) return;

@@ -74,7 +74,8 @@ namespace Editor.Tests
 				string game = Ui.NewGameFolder();
 				FormMain main = Ui.StartWithNewMission("m1");
 				Ui.Click(main, MouseButtons.Left, 3, 3);
-				string exported = Path.Combine(game, "Custom/exported.txt");
+				Directory.CreateDirectory(Path.Combine(game, "RoomsDS"));
+				string exported = Path.Combine(game, "RoomsDS/exported.txt");
 				Ui.AnswerFile(Ui.Get<SaveFileDialog>(main, "saveFileDialog"), exported);
 				Ui.Click(main, "menuItemFileExportDS");
 				Assert.True(File.Exists(exported));

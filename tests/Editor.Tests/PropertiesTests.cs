@@ -57,12 +57,12 @@ namespace Editor.Tests
 				Assert.Equal(25, engine.GetRoomMaxMoves());
 
 				// File boxes: the left button browses, another button clears.
-				File.WriteAllText(Path.Combine(game, "Custom/tune.ogg"), "");
-				Ui.AnswerFile(Ui.Get<OpenFileDialog>(properties, "openFileDialog"), Path.Combine(game, "Custom/tune.ogg"));
-				Ui.Call(properties, "textBoxRoomMusicFileName_MouseDown", properties, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
-				Assert.Equal("Custom/tune.ogg", engine.GetRoomMusicFileName());
-				Ui.Call(properties, "textBoxRoomMusicFileName_MouseDown", properties, new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0));
-				Assert.Equal("", engine.GetRoomMusicFileName());
+				File.WriteAllText(Path.Combine(game, "Custom/video.ogv"), "");
+				Ui.AnswerFile(Ui.Get<OpenFileDialog>(properties, "openFileDialog"), Path.Combine(game, "Custom/video.ogv"));
+				Ui.Call(properties, "textBoxRoomSuccessVideoFileName_MouseDown", properties, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+				Assert.Equal("Custom/video.ogv", engine.GetRoomSuccessVideoFileName());
+				Ui.Call(properties, "textBoxRoomSuccessVideoFileName_MouseDown", properties, new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0));
+				Assert.Equal("", engine.GetRoomSuccessVideoFileName());
 			});
 		}
 
