@@ -103,7 +103,7 @@ namespace Editor.Tests
 			Ui.Run(() =>
 			{
 				string game = Ui.NewGameFolder();
-				Environment.SetEnvironmentVariable("PATH", StubsFolder() + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+				Environment.SetEnvironmentVariable("PATH", Ui.StubsFolder() + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
 				FormMain main = Ui.StartWithNewMission("m1");
 				CEditorInterface engine = Ui.Engine(main);
 
@@ -120,14 +120,6 @@ namespace Editor.Tests
 					Thread.Sleep(50);
 				Assert.Equal(new[] { "Custom/Missions/m1/dialog.txt", "Custom/Missions/m1/script.lua" }, File.ReadAllLines(log));
 			});
-		}
-
-		static string StubsFolder()
-		{
-			string dir = AppDomain.CurrentDomain.BaseDirectory;
-			while (!Directory.Exists(Path.Combine(dir, "stubs")))
-				dir = Path.GetDirectoryName(dir);
-			return Path.Combine(dir, "stubs");
 		}
 
 		[Fact]

@@ -183,15 +183,23 @@ namespace Editor.Tests
 			});
 
 		/// <summary>
-		/// Makes a fresh copy of the stand-in game folder and works in it.
+		/// The checkout's stubs folder: the stand-ins, with the game folder in it.
 		/// </summary>
-		public static string NewGameFolder()
+		public static string StubsFolder()
 		{
 			string dir = AppDomain.CurrentDomain.BaseDirectory;
 			while (!Directory.Exists(Path.Combine(dir, "stubs", "game")))
 				dir = Path.GetDirectoryName(dir);
+			return Path.Combine(dir, "stubs");
+		}
+
+		/// <summary>
+		/// Makes a fresh copy of the stand-in game folder and works in it.
+		/// </summary>
+		public static string NewGameFolder()
+		{
 			string game = Path.Combine(Path.GetTempPath(), "editor-test-" + Guid.NewGuid().ToString("N"));
-			Copy(Path.Combine(dir, "stubs", "game"), game);
+			Copy(Path.Combine(StubsFolder(), "game"), game);
 			Directory.SetCurrentDirectory(game);
 			return game;
 		}
