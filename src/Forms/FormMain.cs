@@ -333,6 +333,9 @@ namespace Editor.Forms
 			{
 				editorInterface.SetRenderingSize(dX, dY);
 				
+				// The width goes first: the tool bar wraps to the new width and only then has the
+				// height that the client height adds.
+				ClientSize = new Size(dX, ClientSize.Height);
 				ClientSize = new Size(
 					dX,
 					dY + toolBar.Height + statusBar.Height
@@ -1688,6 +1691,8 @@ namespace Editor.Forms
 			if(InGameMode) return;
 			// Redo returns whether further redo steps remain.
 			bool moreRedos = editorInterface.Redo();
+			ResizeRenderingPanel();
+			RoomModified(true);
 			ActiveObjectId = editorInterface.GetSelectedObject();
 			menuItemEditUndo.Enabled = true;
 			toolBarButtonUndo.Enabled = true;
@@ -2005,6 +2010,8 @@ namespace Editor.Forms
 
 		private void panelRenderTarget_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{		   
+			// The room view takes the keyboard focus, so that the wheel and the tools' keys reach it.
+			panelRenderTarget.Focus();
 			if(editorInterface != null && InGameMode && !AllowEdit)
 				editorInterface.MouseDown(e.X, e.Y, GetClickType(e), shiftState, ctrlState, altState);
 			

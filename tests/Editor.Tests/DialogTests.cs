@@ -40,6 +40,8 @@ namespace Editor.Tests
 				Assert.Equal(8, engine.GetRoomXSize());
 				Assert.Equal(6, engine.GetRoomYSize());
 				Assert.Equal(8 * 30, engine.GetRenderingSizeX());
+				// The narrow window's wrapped tool bar leaves the whole room in view.
+				Assert.Equal(6 * 30, main.panelRenderTarget.Height);
 				Assert.Equal("rot_item", engine.GetObjectType(engine.GetObjectAtPos(3, 3)));
 				// The item at 9,7 is gone; the one at 3,3 took its id but is not selected.
 				Assert.Equal(-1, main.ActiveObjectId);
@@ -47,6 +49,13 @@ namespace Editor.Tests
 				Ui.Click(main, "menuItemEditUndo");
 				Assert.Equal(12, engine.GetRoomXSize());
 				Assert.NotEqual(-1, engine.GetObjectAtPos(9, 7));
+
+				// Redo, after a save, brings the small room back with its view, and it is a change.
+				Ui.Click(main, "menuItemFileSaveRoom");
+				Ui.Click(main, "menuItemEditRedo");
+				Assert.Equal(8 * 30, engine.GetRenderingSizeX());
+				Assert.Equal(6 * 30, main.panelRenderTarget.Height);
+				Assert.EndsWith("*", main.Text);
 			});
 		}
 

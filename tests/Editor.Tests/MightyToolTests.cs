@@ -95,6 +95,8 @@ namespace Editor.Tests
 				Ui.Click(main, MouseButtons.Left, 3, 3);
 				int item = engine.GetObjectAtPos(3, 3);
 				Assert.Equal("ow_normal", engine.GetObjectWeight(item));
+				// The wheel reaches the control with the keyboard focus: the clicked room view.
+				Assert.True(main.panelRenderTarget.Focused);
 
 				Ui.Mouse(main, "Wheel", MouseButtons.None, 3, 3, 0, 120);
 				Assert.Equal("ow_heavy", engine.GetObjectWeight(item));
