@@ -154,9 +154,10 @@ namespace Editor.Forms
         private void checkBoxRoomAutoEnterNextRoom_CheckedChanged(object sender, EventArgs e)
         {
             // Comparing with the stored value skips the write when the checkbox is updated from
-            // the room itself. No undo step is recorded for this setting.
+            // the room itself.
             if (checkBoxRoomAutoEnterNextRoom.Checked != editorInterface.GetAutoEnterNextRoom())
             {
+                formMain.CreateUndo();
                 editorInterface.SetAutoEnterNextRoom(checkBoxRoomAutoEnterNextRoom.Checked);
             }
         }
@@ -346,9 +347,9 @@ namespace Editor.Forms
             if (!editorInterface.SetBeamDir(ActiveObjectId, activeBeamId, EditorLoc.ReadableToConstants(comboBoxBeamDir.SelectedItem.ToString())))
             {
                 MessageBox.Show(EditorLoc.LocStr("ErrBeamDirChange"), EditorLoc.LocStr("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // Puts the combo box back to the direction that is still stored.
-                UpdateBeamPanel();
             }
+            // Shows the stored direction (the old one when refused) and its actual length.
+            UpdateBeamPanel();
         }
 
         private void textBoxRoomObjName_TextChanged(object sender, EventArgs e)

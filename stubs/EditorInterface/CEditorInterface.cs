@@ -56,19 +56,22 @@ public class CEditorInterface
 	{
 		public int XSize, YSize, DX = 30, DY = 30, MaxMoves, Time;
 		public string Script = "", Dlg = "", Music = "", ImgBehind = "", Video = "", Goal = "rgt_standard";
-		public bool AutoNext, VR, Dummy;
+		public bool AutoNext, VR;
 		public List<Obj> Objects = new List<Obj>();
 		public List<Area> Areas = new List<Area>();
 		public List<string> BgRects = new List<string>();
 	}
 
-	static readonly string[] DirNames = { "dir_up", "dir_right", "dir_down", "dir_left" }; // TriDirs order
-	static readonly Point[] DirSteps = { new Point(0, -1), new Point(1, 0), new Point(0, 1), new Point(-1, 0) };
+	// The engine's direction numbers: left, right, up, down (PixelOnFieldToDir's results read in this order).
+	static readonly string[] DirNames = { "dir_left", "dir_right", "dir_up", "dir_down" };
+	static readonly Point[] DirSteps = { new Point(-1, 0), new Point(1, 0), new Point(0, -1), new Point(0, 1) };
 	static readonly string[] Weights = { "ow_floating", "ow_neutral", "ow_normal", "ow_heavy", "ow_none", "ow_static", "ow_swim" };
 	static readonly string[] ElemTypes = { "", "container", "sprite", "spriteset" };
 	const int Near = 5; // pixels: how close a click must be to an area point or edge
 
 	Room room = new Room();
+	// The dummy representation switch is a display mode of the engine, not room data.
+	bool dummy;
 	string roomName = "";
 	int selected = -1, selBeamObj = -1, selBeam = -1, shiftObj = -1, shiftDx, shiftDy;
 	int renderX, renderY;
@@ -309,8 +312,8 @@ public class CEditorInterface
 	public void SetRoomMaxMoves(int moves) { room.MaxMoves = moves; }
 	public bool IsRoomVR() => room.VR;
 	public void SetRoomVR(bool value) { room.VR = value; }
-	public bool DmyGrRepres() => room.Dummy;
-	public void UseDmyGrRepres(bool value) { room.Dummy = value; }
+	public bool DmyGrRepres() => dummy;
+	public void UseDmyGrRepres(bool value) { dummy = value; }
 
 	public void CreateUndo()
 	{
@@ -885,7 +888,7 @@ public class CEditorInterface
 
 	// ---- Text format ----
 	// Room file: header "standin-room", then room lines (size, time, script, dialog, music,
-	// imgbehind, video, autonext, goal, maxmoves, vr, dummy), then per object an "object<TAB>type"
+	// imgbehind, video, autonext, goal, maxmoves, vr), then per object an "object<TAB>type"
 	// line followed by its lines (weight, name, material, custommaterial, seed, subtitle, flags,
 	// critter, field x y, beam kind x y dir, elem depth type layer additive from to step file ident
 	// cmds), then per area "area name r g b a closed border fill" with "point x y" lines, and
@@ -943,7 +946,6 @@ public class CEditorInterface
 		Line(sb, "goal", r.Goal);
 		Line(sb, "maxmoves", r.MaxMoves);
 		Line(sb, "vr", r.VR);
-		Line(sb, "dummy", r.Dummy);
 		foreach (Obj o in r.Objects)
 		{
 			Line(sb, "object", o.Type);
@@ -1042,7 +1044,6 @@ public class CEditorInterface
 					case "goal": r.Goal = f[1]; break;
 					case "maxmoves": r.MaxMoves = I(f[1]); break;
 					case "vr": r.VR = B(f[1]); break;
-					case "dummy": r.Dummy = B(f[1]); break;
 					case "object": r.Objects.Add(o = new Obj { Type = f[1] }); break;
 					case "area":
 						r.Areas.Add(a = new Area { Name = f[1], R = I(f[2]), G = I(f[3]), B = I(f[4]), A = I(f[5]), Closed = B(f[6]), Border = B(f[7]), Fill = B(f[8]) });

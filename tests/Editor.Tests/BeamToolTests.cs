@@ -9,7 +9,7 @@ namespace Editor.Tests
 	{
 		/// <summary>
 		/// A left button press on the right wedge of field (3, 3), which makes a beam to the right,
-		/// or on its left wedge, which PixelOnFieldToDir turns into an upward beam.
+		/// or on its left wedge, which makes a beam to the left.
 		/// </summary>
 		static void ClickWedge(FormMain main, bool right, int clicks = 1) =>
 			Ui.Pixel(main, "Down", MouseButtons.Left, right ? 3 * 30 + 25 : 3 * 30 + 4, 3 * 30 + 15, clicks);
@@ -53,8 +53,9 @@ namespace Editor.Tests
 				Ui.Click(main, "menuItemEditingToolsBeam");
 				ClickWedge(main, true);
 				ClickWedge(main, false);
-				int up = engine.GetBeamAtPos(item, 3, 3, (int)TriDirs.Up);
-				Assert.NotEqual(-1, up);
+				// PixelOnFieldToDir's number for the left wedge.
+				int left = engine.GetBeamAtPos(item, 3, 3, (int)TriDirs.Up);
+				Assert.Equal("dir_left", engine.GetBeamDir(item, left));
 
 				FormDynamicProperties properties = main.formDynamicProperties;
 				ComboBox direction = Ui.Get<ComboBox>(properties, "comboBoxBeamDir");
@@ -63,12 +64,14 @@ namespace Editor.Tests
 				direction.SelectedItem = EditorLoc.ConstantToReadable("dir_right");
 				Ui.Call(properties, "comboBoxBeamDir_SelectionChangeCommitted", properties, System.EventArgs.Empty);
 				Assert.Equal(new[] { EditorLoc.LocStr("ErrBeamDirChange") }, messages);
-				Assert.Equal("dir_up", engine.GetBeamDir(item, up));
-				Assert.Equal(EditorLoc.ConstantToReadable("dir_up"), direction.SelectedItem);
+				Assert.Equal("dir_left", engine.GetBeamDir(item, left));
+				Assert.Equal(EditorLoc.ConstantToReadable("dir_left"), direction.SelectedItem);
 
 				direction.SelectedItem = EditorLoc.ConstantToReadable("dir_down");
 				Ui.Call(properties, "comboBoxBeamDir_SelectionChangeCommitted", properties, System.EventArgs.Empty);
-				Assert.Equal("dir_down", engine.GetBeamDir(item, up));
+				Assert.Equal("dir_down", engine.GetBeamDir(item, left));
+				// Free fields down to the wall at y = 9.
+				Assert.Equal("5", Ui.Get<TextBox>(properties, "textBoxBeamActLength").Text);
 			});
 		}
 	}

@@ -145,9 +145,14 @@ namespace Editor.Tests
 				CEditorInterface engine = Ui.Engine(main);
 				CheckBox check = main.formDynamicProperties.checkBoxRoomDmyGrRepres;
 
+				Ui.Click(main, MouseButtons.Left, 3, 3);
 				Ui.Click(main, "toolBarButtonDmyGrRepres");
 				Assert.True(check.Checked);
 				Assert.True(engine.DmyGrRepres());
+				Assert.True(main.toolBarButtonDmyGrRepres.Pushed);
+				// A display mode, not room data: undoing a room change keeps it.
+				Ui.Click(main, "menuItemEditUndo");
+				Assert.True(check.Checked);
 				Assert.True(main.toolBarButtonDmyGrRepres.Pushed);
 
 				check.Checked = false;

@@ -42,12 +42,14 @@ namespace Editor.Tests
 				FormDynamicProperties properties = main.formDynamicProperties;
 				Assert.Equal(EditorLoc.LocStr("RoomProperties"), properties.Text);
 
+				// Each setting is a change of the just saved room.
+				Ui.Get<CheckBox>(properties, "checkBoxRoomAutoEnterNextRoom").Checked = true;
+				Assert.True(engine.GetAutoEnterNextRoom());
+				Assert.EndsWith("*", main.Text);
 				Commit(properties, "comboBoxRoomGoal", "rgt_get_out");
 				Assert.Equal("rgt_get_out", engine.GetRoomGoal());
 				Ui.Get<CheckBox>(properties, "checkBoxRoomVR").Checked = true;
 				Assert.True(engine.IsRoomVR());
-				Ui.Get<CheckBox>(properties, "checkBoxRoomAutoEnterNextRoom").Checked = true;
-				Assert.True(engine.GetAutoEnterNextRoom());
 
 				var messages = new List<string>();
 				Ui.Answer("OK", messages);
