@@ -182,6 +182,13 @@ namespace Editor.EditingTools {
         }
 
         /// <summary>
+        /// The open code generator, or null when it is closed.
+        /// </summary>
+        public CodeGenTool ActiveCodeGenTool {
+            get { return codeGenTool; }
+        }
+
+        /// <summary>
         /// Zwraca kod do obsłużenia w formularzu wybranego obiektu
         /// </summary>
         /// <returns>Kod</returns>

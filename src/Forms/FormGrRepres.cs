@@ -454,9 +454,9 @@ namespace Editor.Forms
 		{
 			textBoxCommands.Enabled = true;
 			buttonUseCmds.Enabled = true;
-			// Code can only be fetched while the code-generator tool is the active editing tool.
+			// Code can only be fetched while the code-generator tool is open.
 			// Sending code to it is always allowed.
-			if (formMain.ActiveEditingTool is Editor.EditingTools.CodeGenTool)
+			if (grRepresTool.ActiveCodeGenTool != null)
 			{
 				buttonFromCodeGenTool.Enabled = true;
 			}
@@ -712,8 +712,8 @@ namespace Editor.Forms
 				// shared. Any other count unlocks it and clears the share flag.
 				editorInterface.SetShapeLocked(ActiveObjectId, true);
 				checkBoxShared.Checked = true;
-				// InitializeComponent attaches no CheckedChanged handler to checkBoxShared, so the
-				// handler is called directly to push the new state into the editor.
+				// The handler is also called directly: CheckedChanged does not fire when the box
+				// already shows this state, and the stored flag may still differ.
 				checkBoxShared_CheckedChanged(this, new System.EventArgs());
 			}
 			else
@@ -905,6 +905,7 @@ namespace Editor.Forms
 			this.checkBoxShared.Text = resources.GetString("checkBoxShared.Text");
 			this.checkBoxShared.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("checkBoxShared.TextAlign")));
 			this.checkBoxShared.Visible = ((bool)(resources.GetObject("checkBoxShared.Visible")));
+			this.checkBoxShared.CheckedChanged += new System.EventHandler(this.checkBoxShared_CheckedChanged);
 			// 
 			// labelGrRepProp2
 			// 
@@ -2250,9 +2251,9 @@ namespace Editor.Forms
 				/// sie zmienic.
 				UpdateContents();
 
-				if (formMain.ActiveEditingTool is Editor.EditingTools.CodeGenTool)
+				if (grRepresTool.ActiveCodeGenTool != null)
 				{
-					(formMain.ActiveEditingTool as Editor.EditingTools.CodeGenTool).DisableDummyRendering();
+					grRepresTool.ActiveCodeGenTool.DisableDummyRendering();
 				}
 			} 
 		}
@@ -2346,7 +2347,7 @@ namespace Editor.Forms
 			textBoxCommands.SelectionLength = upperLimit-lowerLimit;
 
 			/// Pobieranie kodu z CodeGenTool jest dostepne tylko, gdy to narzedzie jest aktywne.
-			if (formMain.ActiveEditingTool is Editor.EditingTools.CodeGenTool)
+			if (grRepresTool.ActiveCodeGenTool != null)
 			{
 				menuItemFromCodeGenTool.Enabled = true;
 			}

@@ -68,6 +68,13 @@ namespace Editor.Tests
 				Ui.Press(grRepres, "Get from code generator");
 				string code = Beg + "AddSpritesToOne({{\"Graphics/x30/stone_2x1.png\", 400, 300, 100, 100}})\r\n" + End;
 				Assert.Equal(code, Commands(grRepres));
+				// Applying keeps the open generator reachable and stops its own element drawing.
+				Assert.True(form.checkBoxDrawElems.Checked);
+				Ui.Press(grRepres, "Apply commands");
+				Assert.False(form.checkBoxDrawElems.Checked);
+				Assert.True(grRepres.buttonFromCodeGenTool.Enabled);
+				Ui.Call(grRepres, "contextMenuCmds_Popup", grRepres, System.EventArgs.Empty);
+				Assert.True(Ui.Get<MenuItem>(grRepres, "menuItemFromCodeGenTool").Enabled);
 				Ui.Press(form, "Remove");
 				Assert.Empty(form.listBoxElements.Items);
 				Ui.Press(grRepres, "Send to code generator");

@@ -56,6 +56,9 @@ namespace Editor.Tests
 				Assert.Equal("Graphics/x30/fish", engine.GetElemFileName(item, "/1"));
 				Assert.Equal(3, engine.GetElemTo(item, "/1"));
 				Assert.True(engine.IsShapeLocked(item));
+				Assert.True(engine.IsGrRepresShared(item));
+				Ui.Get<CheckBox>(form, "checkBoxShared").Checked = false;
+				Assert.False(engine.IsGrRepresShared(item));
 
 				Ui.Press(form, "Move up");
 				Assert.Equal(3, engine.GetElemType(item, "/0"));
