@@ -157,18 +157,19 @@ namespace Editor.Forms
 			// The opening quote is inserted only when the character before the name is not already
 			// a quote. At the very start of the text there is no previous character, so a quote is
 			// always added.
+			int finishIndex = selStart + fileName.Length;
 			if (selStart-1 <= -1 || textBoxCommands.Text[selStart-1] != '\"')
 			{
 				textBoxCommands.Text = textBoxCommands.Text.Insert(selStart, "\"");
+				finishIndex++;
 			}
 
-			// If an opening quote was just inserted, the name has shifted right by one and
-			// finishIndex points at its last character. For example, "a.png" inserted at 10 spans
-			// 11..15 after the quote, finishIndex is 15, and the closing quote goes at 16.
-			int finishIndex = selStart + fileName.Length;
-			if (textBoxCommands.Text[finishIndex] != '\"')
+			// finishIndex is the place right after the name, where the closing quote belongs; the
+			// quote is added unless one already stands there. For example, "a.png" inserted at 10
+			// spans 11..15 after a new opening quote, and the closing quote goes at 16.
+			if (finishIndex >= textBoxCommands.Text.Length || textBoxCommands.Text[finishIndex] != '\"')
 			{
-				textBoxCommands.Text = textBoxCommands.Text.Insert(finishIndex+1, "\"");
+				textBoxCommands.Text = textBoxCommands.Text.Insert(finishIndex, "\"");
 			}
 
 			textBoxCommands.SelectionStart = finishIndex+1;
@@ -2339,7 +2340,7 @@ namespace Editor.Forms
 			{
 				lowerLimit--;
 			}
-			while (upperLimit < textBoxCommands.Text.Length-1 && AllowedChar(textBoxCommands.Text[upperLimit]))
+			while (upperLimit < textBoxCommands.Text.Length && AllowedChar(textBoxCommands.Text[upperLimit]))
 			{
 				upperLimit++;
 			}
@@ -2412,7 +2413,7 @@ namespace Editor.Forms
 				int selStart = textBoxCommands.SelectionStart;
 
 				textBoxCommands.Text = textBoxCommands.Text.Remove(selStart, 
-					textBoxCommands.SelectionLength);
+					textBoxCommands.SelectedText.Length);
 
 				/// Usuwamy z nazwy katalog skryptow i rozszerzenie.
 				string annotateName = fileName.Replace("Scripts/Generations/","").Replace(".lua","");
@@ -2453,7 +2454,7 @@ namespace Editor.Forms
 
 				int selStart = textBoxCommands.SelectionStart;
 				textBoxCommands.Text = textBoxCommands.Text.Remove(selStart, 
-					textBoxCommands.SelectionLength);
+					textBoxCommands.SelectedText.Length);
 				textBoxCommands.Text = textBoxCommands.Text.Insert(selStart,fileName);
 				AddQuotasToCommand(fileName, selStart);
 			}
@@ -2471,7 +2472,7 @@ namespace Editor.Forms
 			{
 				int selStart = textBoxCommands.SelectionStart;
 				textBoxCommands.Text = textBoxCommands.Text.Remove(selStart, 
-					textBoxCommands.SelectionLength);
+					textBoxCommands.SelectedText.Length);
 				textBoxCommands.Text = textBoxCommands.Text.Insert(selStart,path);
 				AddQuotasToCommand(path, selStart);
 			}

@@ -168,6 +168,38 @@ namespace Editor.Tests
 		}
 
 		[Fact]
+		public void TheCommandsMenuTakesTheWholeNameAndQuotesItOnceAtTheTextsEndAndOverLineEnds()
+		{
+			Ui.Run(() =>
+			{
+				FormGrRepres form = OpenTool(out FormMain main, out int item);
+				Ui.Press(form, "Add container");
+				TextBox commands = Ui.Get<TextBox>(form, "textBoxCommands");
+				var cases = new[]
+				{
+					// Text, caret, menu item, file chosen, expected text.
+					new[] { "a()\r\nrocks", "7", "AddScript", "Scripts/Generations/rocks.lua", "a()\r\nrocks()" },
+					new[] { "AddSprite(\", 0, 0)", "11", "AddSprite", "Graphics/x30/stone.png", "AddSprite(\"Graphics/x30/stone.png\", 0, 0)" },
+					new[] { "AddSprite(\"", "11", "AddSprite", "Graphics/x30/stone.png", "AddSprite(\"Graphics/x30/stone.png\"" },
+					new[] { "aaa\r\nbbb", "all", "AddSprite", "Graphics/x30/stone.png", "\"Graphics/x30/stone.png\"" },
+				};
+				foreach (string[] c in cases)
+				{
+					commands.Text = c[0];
+					if (c[1] == "all")
+						commands.SelectAll();
+					else
+						commands.Select(int.Parse(c[1]), 0);
+					Ui.Call(form, "contextMenuCmds_Popup", form, EventArgs.Empty);
+					Ui.AnswerFile(Ui.Get<OpenFileDialog>(form, "openFileDialog"), Path.GetFullPath(c[3]));
+					Ui.Call(form, "menuItem" + c[2] + "_Click", form, EventArgs.Empty);
+					Assert.Equal(c[4], commands.Text);
+				}
+				Assert.Equal(commands.Text.Length, commands.SelectionStart);
+			});
+		}
+
+		[Fact]
 		public void TheDatabaseAndAGeneratedScriptReplaceTheWholeRepresentation()
 		{
 			Ui.Run(() =>
