@@ -195,7 +195,7 @@ namespace Editor.Forms
 				lastSpriteSetWorkingDir = folderBrowserDialog.SelectedPath;
 
 				string[] allPngGraphics;
-				allPngGraphics = Directory.GetFiles(path.Replace( '/', '/' ), "*.png");
+				allPngGraphics = Directory.GetFiles(path.Replace( '/', Path.DirectorySeparatorChar ), "*.png");
 				if(allPngGraphics.Length == 0)
 				{
 					MessageBox.Show(EditorLoc.LocStr("ErrSpriteNoPng"), EditorLoc.LocStr("Error"),
