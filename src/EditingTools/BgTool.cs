@@ -102,6 +102,8 @@ public class BgTool : EditingTool
         base.TerminateTool();
         formBg.Close();
         formMain.panelRenderTarget.Invalidate();
+        redPen.Dispose();
+        greenPen.Dispose();
     }
 
     public override void RestartingGameMode() {}
@@ -135,6 +137,7 @@ public class BgTool : EditingTool
                                         PctsToPxX(bgRect.size.Width), PctsToPxY(bgRect.size.Height));
             }
         }
+        g.Dispose();
     }
 
     public override void MouseMove(int x, int y, bool shiftPressed, bool ctrlPressed, bool altPressed)

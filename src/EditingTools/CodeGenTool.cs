@@ -94,6 +94,7 @@ namespace Editor.EditingTools {
             if (elemToEdit != null) {
                 gr.DrawImage(elemToEdit.bitmap, elemToEdit.position.X, elemToEdit.position.Y, elemToEdit.size.Width, elemToEdit.size.Height);
             }
+            gr.Dispose();
         }
         
         /// <summary>
@@ -342,6 +343,8 @@ namespace Editor.EditingTools {
         /// <param name="elemInd">indeks elementu</param>
         public void RemoveElement(int elemInd) {
             if (elemInd >= 0 && elemInd <= elements.Count - 1) {
+                // An element that is being moved keeps its bitmap: it is drawn until the release.
+                if (elements[elemInd] != elemToEdit) ((InserterdElement)elements[elemInd]).bitmap.Dispose();
                 elements.RemoveAt(elemInd);
             }
             // The row at the same index is selected after removal. If the removed row was the last
@@ -542,6 +545,7 @@ namespace Editor.EditingTools {
         /// <param name="code">Kod do parsowania</param>
         public void ParseCode(string code) {
             // Parsing replaces all current elements. It does not merge with them.
+            foreach (InserterdElement element in elements) element.bitmap.Dispose();
             elements.Clear();
             string[] commands = code.Replace("\r", "").Split('\n');
             foreach (string comline in commands) {

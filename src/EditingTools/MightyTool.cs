@@ -54,9 +54,12 @@ namespace Editor.EditingTools
 			}
 			set
 			{
+				// A drag's preview belongs to the object still selected, so it is cleared first.
+				if( value == -1 && toolState == MightyToolState.Dragging )
+					editorInterface.CancelDispayingOfTestedShift( formMain.ActiveObjectId );
 				formMain.ActiveObjectId = value;
-				// Writes the field, not the property, so deselecting skips the undo and preview
-				// logic of ToolState.
+				// Writes the field, not the property, so deselecting skips the undo logic of
+				// ToolState.
 				if( value == -1 )
 					toolState = MightyToolState.None;
 				if( value != -1 )

@@ -592,6 +592,7 @@ namespace Editor.Forms
 				// Thumbnail height plus a 3 px margin above and below, matching the draw offset. A
 				// 64 px image at imgCoef 4 gives 16 + 6 = 22.
 				e.ItemHeight = img.Height / imgCoef + 6;
+				img.Dispose();
 			}
 			else
 			{
@@ -613,6 +614,7 @@ namespace Editor.Forms
 					e.Graphics.DrawImage(img, e.Bounds.Left + 3, e.Bounds.Top + 3, img.Width / imgCoef, img.Height / imgCoef);
 					// Text starts after the 3 px left margin, the thumbnail width and a 3 px gap.
 					e.Graphics.DrawString(listBoxFiles.Items[e.Index].ToString(), e.Font, Brushes.Black, e.Bounds.Left + 6 + img.Width / imgCoef, e.Bounds.Top);
+					img.Dispose();
 				}
 				else
 				{
@@ -776,8 +778,14 @@ namespace Editor.Forms
 
 		private void buttonChangeSize_Click(object sender, System.EventArgs e)
 		{
-			// Both boxes must hold integer text, or Convert.ToInt32 throws.
-			codeGenTool.ChangeElemSize(listBoxElements.SelectedIndex, Convert.ToInt32(textBoxSizeX.Text), Convert.ToInt32(textBoxSizeY.Text));
+			// Both boxes must hold whole numbers; other text is refused with a message.
+			int sizeX, sizeY;
+			if (!int.TryParse(textBoxSizeX.Text, out sizeX) || !int.TryParse(textBoxSizeY.Text, out sizeY))
+			{
+				MessageBox.Show(EditorLoc.LocStr("ErrOnlyNumbers"), EditorLoc.LocStr("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+			codeGenTool.ChangeElemSize(listBoxElements.SelectedIndex, sizeX, sizeY);
 		}
 
 		private void checkBoxIsSSet_CheckedChanged(object sender, System.EventArgs e)

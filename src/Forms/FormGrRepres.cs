@@ -472,6 +472,8 @@ namespace Editor.Forms
 		{
 			textBoxCommands.Enabled = false;
 			textBoxCommands.Text = "";
+			// Clearing runs textBoxCommands_TextChanged; an empty box holds no uncommitted commands.
+			constrCmdsChanged = false;
 			buttonUseCmds.Enabled = false;
 			buttonFromCodeGenTool.Enabled = false;
 			buttonToCodeGenTool.Enabled = false;
@@ -2066,6 +2068,7 @@ namespace Editor.Forms
 				formMain, this);
 
 			formGrRepresDatabase.ShowDialog();
+			formGrRepresDatabase.Dispose();
 		}
 		
 		private void buttonGenerated_Click(object sender, System.EventArgs e)
@@ -2088,6 +2091,7 @@ namespace Editor.Forms
 					UpdatePropObjGrRepres();
 				}
 			}
+			formGenerated.Dispose();
 		}
 
 		private void treeViewGrRepres_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
@@ -2195,6 +2199,23 @@ namespace Editor.Forms
 			} 
 		}
 
+		/// <summary>
+		/// Reads a frame box into value. Text that is not a whole number is refused with a message,
+		/// and the box shows the stored value again.
+		/// </summary>
+		bool ReadFrameBox(TextBox textBox, ref int value)
+		{
+			int number;
+			if (int.TryParse(textBox.Text, out number))
+			{
+				value = number;
+				return true;
+			}
+			MessageBox.Show(EditorLoc.LocStr("ErrOnlyNumbers"), EditorLoc.LocStr("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+			textBox.Text = value.ToString();
+			return false;
+		}
+
 		private void textBoxFrom_Validated(object sender, System.EventArgs e)
 		{
 			// Closing the form validates every box, disabled ones too. The frame boxes are enabled
@@ -2202,8 +2223,7 @@ namespace Editor.Forms
 			if (textBoxFrom.Enabled)
 			{
 				GrElDescription grElDescription = (GrElDescription)treeViewGrRepres.SelectedNode.Tag;
-				// A non-numeric entry makes Convert.ToInt32 throw a FormatException.
-				grElDescription.from = Convert.ToInt32(textBoxFrom.Text);
+				if (!ReadFrameBox(textBoxFrom, ref grElDescription.from)) return;
 				
 				formMain.CreateUndo();
 				CreateGrRepres(false);
@@ -2215,7 +2235,7 @@ namespace Editor.Forms
 			if (textBoxTo.Enabled)
 			{
 				GrElDescription grElDescription = (GrElDescription)treeViewGrRepres.SelectedNode.Tag;
-				grElDescription.to = Convert.ToInt32(textBoxTo.Text);
+				if (!ReadFrameBox(textBoxTo, ref grElDescription.to)) return;
 
 				formMain.CreateUndo();
 				CreateGrRepres(false);
@@ -2227,7 +2247,7 @@ namespace Editor.Forms
 			if (textBoxStep.Enabled)
 			{
 				GrElDescription grElDescription = (GrElDescription)treeViewGrRepres.SelectedNode.Tag;
-				grElDescription.step = Convert.ToInt32(textBoxStep.Text);
+				if (!ReadFrameBox(textBoxStep, ref grElDescription.step)) return;
 
 				formMain.CreateUndo();
 				CreateGrRepres(false);

@@ -1501,13 +1501,18 @@ namespace Editor.Forms
 			if(formNewRoom.ShowDialog() == DialogResult.OK) {
 
 				menuItemEditEditMode_Click(this, new EventArgs());
-				// Convert.ToInt32 throws on non-numeric text in the size boxes.
-				editorInterface.CreateRoom(
-					Convert.ToInt32(formNewRoom.textBoxSizeX.Text),
-					Convert.ToInt32(formNewRoom.textBoxSizeY.Text),
-					Convert.ToInt32(formNewRoom.textBoxDX.Text),
-					Convert.ToInt32(formNewRoom.textBoxDY.Text)
-				);
+				// Text that is not a number in a size box is refused, and the room stays.
+				try {
+					editorInterface.CreateRoom(
+						Convert.ToInt32(formNewRoom.textBoxSizeX.Text),
+						Convert.ToInt32(formNewRoom.textBoxSizeY.Text),
+						Convert.ToInt32(formNewRoom.textBoxDX.Text),
+						Convert.ToInt32(formNewRoom.textBoxDY.Text)
+					);
+				} catch(FormatException) {
+					MessageBox.Show(EditorLoc.LocStr("ErrOnlyNumbers"), EditorLoc.LocStr("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
 				lastSavedFileName = "";
 				RoomModified(false);
 				ActiveObjectId = editorInterface.GetSelectedObject();
@@ -1600,12 +1605,18 @@ namespace Editor.Forms
 					) {
 
 						menuItemEditEditMode_Click(this, new EventArgs());
- 						editorInterface.CreateRoom(
-							Convert.ToInt32(formNewMission.textBoxSizeX.Text),
-							Convert.ToInt32(formNewMission.textBoxSizeY.Text),
-							Convert.ToInt32(formNewMission.textBoxDX.Text),
-							Convert.ToInt32(formNewMission.textBoxDY.Text)
-						);
+						// Text that is not a number in a size box is refused, and the room stays.
+						try {
+							editorInterface.CreateRoom(
+								Convert.ToInt32(formNewMission.textBoxSizeX.Text),
+								Convert.ToInt32(formNewMission.textBoxSizeY.Text),
+								Convert.ToInt32(formNewMission.textBoxDX.Text),
+								Convert.ToInt32(formNewMission.textBoxDY.Text)
+							);
+						} catch(FormatException) {
+							MessageBox.Show(EditorLoc.LocStr("ErrOnlyNumbers"), EditorLoc.LocStr("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+							return;
+						}
 						lastSavedFileName = "";
 						RoomModified(false);
 						ActiveObjectId = editorInterface.GetSelectedObject();

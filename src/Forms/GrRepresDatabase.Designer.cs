@@ -351,12 +351,14 @@ namespace Editor.Forms
 						e.Graphics.DrawImage(image, 3, e.Bounds.Top + 3,
 							editorInterface.GetObjectXSize(ActiveObjectId) * 20,
 							editorInterface.GetObjectYSize(ActiveObjectId) * 20);
+						image.Dispose();
 					}
 					catch
 					{
-						e.Graphics.DrawLine(new Pen(Color.Red, 3), 3, e.Bounds.Top + 3,
-							editorInterface.GetObjectXSize(ActiveObjectId) * 20 + 3,
-							editorInterface.GetObjectYSize(ActiveObjectId) * 20 + e.Bounds.Top + 3);
+						using (Pen pen = new Pen(Color.Red, 3))
+							e.Graphics.DrawLine(pen, 3, e.Bounds.Top + 3,
+								editorInterface.GetObjectXSize(ActiveObjectId) * 20 + 3,
+								editorInterface.GetObjectYSize(ActiveObjectId) * 20 + e.Bounds.Top + 3);
 					}
 				}
 			if (e.Index != -1)

@@ -64,6 +64,12 @@ namespace Editor.Tests
 				Ui.Pixel(main, "Up", MouseButtons.Left, 130, 100);
 				Ui.Get<TextBox>(form, "textBoxSizeX").Text = "100";
 				Ui.Press(form, "Set size");
+				// A size that is not a whole number is refused and changes nothing.
+				var messages = new System.Collections.Generic.List<string>();
+				Ui.Get<TextBox>(form, "textBoxSizeY").Text = "abc";
+				Ui.Answer("OK", messages);
+				Ui.Press(form, "Set size");
+				Assert.Equal(new[] { EditorLoc.LocStr("ErrOnlyNumbers") }, messages);
 
 				Ui.Press(grRepres, "Get from code generator");
 				string code = Beg + "AddSpritesToOne({{\"Graphics/x30/stone_2x1.png\", 400, 300, 100, 100}})\r\n" + End;

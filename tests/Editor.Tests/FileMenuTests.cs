@@ -43,6 +43,13 @@ namespace Editor.Tests
 			{
 				string game = Ui.NewGameFolder();
 				FormMain main = Ui.StartWithNewMission("m1");
+				var messages = new List<string>();
+				Ui.Answer(f => { ((FormNewRoom)f).textBoxSizeX.Text = "x"; ((FormNewRoom)f).DialogResult = DialogResult.OK; });
+				Ui.Answer("OK", messages);
+				Ui.Click(main, "menuItemFileNewRoom");
+				Assert.Equal(new[] { EditorLoc.LocStr("ErrOnlyNumbers") }, messages);
+				Assert.Equal("Custom/Missions/m1/room.txt", Ui.Get<string>(main, "lastSavedFileName"));
+
 				Ui.Answer(f => { ((FormNewRoom)f).DialogResult = DialogResult.OK; });
 				Ui.Click(main, "menuItemFileNewRoom");
 				Assert.Equal("", Ui.Get<string>(main, "lastSavedFileName"));
@@ -54,7 +61,7 @@ namespace Editor.Tests
 				Assert.True(File.Exists(saved));
 				Assert.Equal(saved, Ui.Get<string>(main, "lastSavedFileName"));
 
-				var messages = new List<string>();
+				messages.Clear();
 				Ui.Click(main, MouseButtons.Left, 3, 3);
 				Directory.CreateDirectory(Path.Combine(game, "Custom/locked.txt"));
 				Ui.AnswerFile(dialog, Path.Combine(game, "Custom/locked.txt"));

@@ -63,7 +63,7 @@ namespace Editor.Tests
 		}
 
 		[Fact]
-		public void AnEmptyMissionNameIsRefusedWithAMessage()
+		public void AnEmptyMissionNameOrASizeThatIsNoNumberIsRefusedWithAMessage()
 		{
 			Ui.Run(() =>
 			{
@@ -73,7 +73,11 @@ namespace Editor.Tests
 				Ui.Answer(f => Ui.FillNewMission((FormNewMission)f, "", "", 8, 6));
 				Ui.Answer("OK", messages);
 				Ui.Click(main, "menuItemFileNewMission");
-				Assert.Equal(new[] { EditorLoc.LocStr("ErrNewMission") }, messages);
+				Ui.Answer(f => { Ui.FillNewMission((FormNewMission)f, "m2", "", 8, 6); ((FormNewMission)f).textBoxSizeX.Text = ""; });
+				Ui.Answer("OK", messages);
+				Ui.Click(main, "menuItemFileNewMission");
+				Assert.Equal(new[] { EditorLoc.LocStr("ErrNewMission"), EditorLoc.LocStr("ErrOnlyNumbers") }, messages);
+				Assert.False(Directory.Exists(Path.Combine(game, "Custom/Missions/m2")));
 				Assert.Equal("Custom/Missions/m1/room.txt", Ui.Get<CEditorInterface>(main, "editorInterface").GetRoomName());
 			});
 		}

@@ -124,6 +124,13 @@ namespace Editor.Tests
 					Ui.Get<TextBox>(form, "textBox" + box).Text = box == "FileName" ? "Graphics/x30/fish/" : "2";
 					Ui.Call(form, "textBox" + box + "_Validated", form, EventArgs.Empty);
 				}
+				// An empty frame box is refused and shows the stored value again.
+				var messages = new List<string>();
+				Ui.Get<TextBox>(form, "textBoxFrom").Text = "";
+				Ui.Answer("OK", messages);
+				Ui.Call(form, "textBoxFrom_Validated", form, EventArgs.Empty);
+				Assert.Equal(new[] { EditorLoc.LocStr("ErrOnlyNumbers") }, messages);
+				Assert.Equal("2", Ui.Get<TextBox>(form, "textBoxFrom").Text);
 				Assert.Equal(1, engine.GetElemLayer(item, "/0"));
 				Assert.True(engine.GetElemDrawingAditive(item, "/0"));
 				Assert.Equal("Graphics/x30/fish/", engine.GetElemFileName(item, "/0"));
