@@ -36,7 +36,7 @@ namespace Editor.EditingTools {
         /// <summary>
         /// Element do edycji
         /// </summary>
-        private InserterdElement elemToEdit;
+        private InsertedElement elemToEdit;
 
         /// <summary>
         /// Lista elementów
@@ -85,7 +85,7 @@ namespace Editor.EditingTools {
             Graphics gr = formMain.panelRenderTarget.CreateGraphics();
             // Elements are drawn in list order, so later ones paint over earlier ones.
             // LocateElemInd searches backwards to match this stacking.
-            foreach (InserterdElement element in elements) {
+            foreach (InsertedElement element in elements) {
                 gr.DrawImage(element.bitmap, element.position.X, element.position.Y, element.size.Width, element.size.Height);
                 gr.DrawRectangle(redPen, element.position.X, element.position.Y, element.size.Width, element.size.Height);
             }
@@ -146,7 +146,7 @@ namespace Editor.EditingTools {
                         // Shift+click on an element skips moving it and starts a file drag from
                         // the file list instead.
                         if (ind != -1 && !shiftPressed) {
-                            elemToEdit = (InserterdElement)elements[ind];
+                            elemToEdit = (InsertedElement)elements[ind];
                             lastPlDragStart = mousePos;
                             lastPlDragPos = elemToEdit.position;
                             movPlacElem = true;
@@ -206,7 +206,7 @@ namespace Editor.EditingTools {
                 // elemToEdit until DragDrop adds it to elements.
                 if (e.Data.GetData(DataFormats.Text, true).ToString().StartsWith("FF2DD;")) {
                     e.Effect = DragDropEffects.Copy;
-                    elemToEdit = new InserterdElement();
+                    elemToEdit = new InsertedElement();
                     // The stored file name always uses '/' so the generated code is the same on
                     // every platform.
                     elemToEdit.fileName = e.Data.GetData(DataFormats.Text, true).ToString().Replace("FF2DD;", "").Replace('\\', '/');
@@ -288,7 +288,7 @@ namespace Editor.EditingTools {
         private void UpdateListBoxElements(int selectInd) {
             formCodeGen.listBoxElements.Items.Clear();
             int x, y;
-            foreach (InserterdElement element in elements) {
+            foreach (InsertedElement element in elements) {
                 x = 0;
                 y = 0;
                 GetElemPos(element, ref x, ref y);
@@ -314,7 +314,7 @@ namespace Editor.EditingTools {
             // Index 0 is already at the top, so nothing happens. The upper bound is not checked
             // here.
             if (elemInd >= 1) {
-                InserterdElement element = (InserterdElement)elements[elemInd];
+                InsertedElement element = (InsertedElement)elements[elemInd];
                 elements.RemoveAt(elemInd);
                 elements.Insert(elemInd - 1, element);
                 UpdateListBoxElements(elemInd - 1);
@@ -329,7 +329,7 @@ namespace Editor.EditingTools {
         public void MoveElementDown(int elemInd) {
             // The last element cannot move further down. Negative indexes are rejected.
             if (elemInd <= elements.Count - 2 && elemInd >= 0) {
-                InserterdElement element = (InserterdElement)elements[elemInd];
+                InsertedElement element = (InsertedElement)elements[elemInd];
                 elements.RemoveAt(elemInd);
                 elements.Insert(elemInd + 1, element);
                 UpdateListBoxElements(elemInd + 1);
@@ -344,7 +344,7 @@ namespace Editor.EditingTools {
         public void RemoveElement(int elemInd) {
             if (elemInd >= 0 && elemInd <= elements.Count - 1) {
                 // An element that is being moved keeps its bitmap: it is drawn until the release.
-                if (elements[elemInd] != elemToEdit) ((InserterdElement)elements[elemInd]).bitmap.Dispose();
+                if (elements[elemInd] != elemToEdit) ((InsertedElement)elements[elemInd]).bitmap.Dispose();
                 elements.RemoveAt(elemInd);
             }
             // The row at the same index is selected after removal. If the removed row was the last
@@ -366,7 +366,7 @@ namespace Editor.EditingTools {
         /// <param name="posY">pozycja Y, wychodzi w procentach</param>
         public void GetElemPos(int elemInd, ref int posX, ref int posY) {
             if (elemInd >= 0 && elemInd <= elements.Count - 1) {
-                InserterdElement element = (InserterdElement)elements[elemInd];
+                InsertedElement element = (InsertedElement)elements[elemInd];
                 GetElemPos(element, ref posX, ref posY);
             }
         }
@@ -376,7 +376,7 @@ namespace Editor.EditingTools {
         /// <param name="element">element</param>
         /// <param name="posX">pozycja X, wychodzi w procentach</param>
         /// <param name="posY">pozycja Y, wychodzi w procentach</param>
-        private void GetElemPos(InserterdElement element, ref int posX, ref int posY) {
+        private void GetElemPos(InsertedElement element, ref int posX, ref int posY) {
             // Math.Round uses banker's rounding by default, so exact halves go to the even value.
             posX = (int)Math.Round((float)element.position.X / (float)editorInterface.GetRoomDX() * 100);
             posY = (int)Math.Round((float)element.position.Y / (float)editorInterface.GetRoomDY() * 100);
@@ -389,7 +389,7 @@ namespace Editor.EditingTools {
         /// <param name="sizeY">rozmiar Y, wychodzi w procentach</param>
         public void GetElemSize(int elemInd, ref int sizeX, ref int sizeY) {
             if (elemInd >= 0 && elemInd <= elements.Count - 1) {
-                InserterdElement element = (InserterdElement)elements[elemInd];
+                InsertedElement element = (InsertedElement)elements[elemInd];
                 GetElemSize(element, ref sizeX, ref sizeY);
             }
         }
@@ -399,7 +399,7 @@ namespace Editor.EditingTools {
         /// <param name="element">element</param>
         /// <param name="sizeX">rozmiar X, wychodzi w procentach</param>
         /// <param name="sizeY">rozmiar Y, wychodzi w procentach</param>
-        private void GetElemSize(InserterdElement element, ref int sizeX, ref int sizeY) {
+        private void GetElemSize(InsertedElement element, ref int sizeX, ref int sizeY) {
             sizeX = (int)Math.Round((float)element.size.Width / (float)editorInterface.GetRoomDX() * 100);
             sizeY = (int)Math.Round((float)element.size.Height / (float)editorInterface.GetRoomDY() * 100);
         }
@@ -411,7 +411,7 @@ namespace Editor.EditingTools {
         /// <param name="sizeY">rozmiar Y, wychodzi w procentach</param>
         public void ChangeElemSize(int elemInd, int sizeX, int sizeY) {
             if (elemInd >= 0 && elemInd <= elements.Count - 1) {
-                InserterdElement element = (InserterdElement)elements[elemInd];
+                InsertedElement element = (InsertedElement)elements[elemInd];
                 // This is the inverse of GetElemSize. Sizes go through the percent scale, so they
                 // are quantised to 1% of the grid step.
                 element.size.Width = (int)Math.Round(sizeX / 100f * editorInterface.GetRoomDX());
@@ -428,7 +428,7 @@ namespace Editor.EditingTools {
         /// <returns>Czy element jest setem</returns>
         public bool IsSSet(int elemInd) {
             if (elemInd >= 0 && elemInd <= elements.Count - 1) {
-                InserterdElement element = (InserterdElement)elements[elemInd];
+                InsertedElement element = (InsertedElement)elements[elemInd];
                 return element.isSSet;
             }
             return false;
@@ -441,7 +441,7 @@ namespace Editor.EditingTools {
         /// <param name="isSSet">Czy element jest setem</param>
         public void SetSSet(int elemInd, bool isSSet) {
             if (elemInd >= 0 && elemInd <= elements.Count - 1) {
-                InserterdElement element = (InserterdElement)elements[elemInd];
+                InsertedElement element = (InsertedElement)elements[elemInd];
                 element.isSSet = isSSet;
             }
         }
@@ -452,7 +452,7 @@ namespace Editor.EditingTools {
         /// <returns>Czy element używa list</returns>
         public bool IsUsingList(int elemInd) {
             if (elemInd >= 0 && elemInd <= elements.Count - 1) {
-                InserterdElement element = (InserterdElement)elements[elemInd];
+                InsertedElement element = (InsertedElement)elements[elemInd];
                 return element.usingList;
             }
             // An index outside the list reports true, unlike IsSSet, which reports false.
@@ -465,7 +465,7 @@ namespace Editor.EditingTools {
         /// <param name="usingList">czy element używa list</param>
         public void SetUsingList(int elemInd, bool usingList) {
             if (elemInd >= 0 && elemInd <= elements.Count - 1) {
-                InserterdElement element = (InserterdElement)elements[elemInd];
+                InsertedElement element = (InsertedElement)elements[elemInd];
                 element.usingList = usingList;
             }
         }
@@ -482,7 +482,7 @@ namespace Editor.EditingTools {
             string commands = begSegCode;
             bool openedCommand = false;
             for (int i = 0; i < elements.Count; i++) {
-                InserterdElement element = elements[i] as InserterdElement;
+                InsertedElement element = elements[i] as InsertedElement;
                 if (!element.usingList) {
                     int xPos = 0;
                     int yPos = 0;
@@ -518,7 +518,7 @@ namespace Editor.EditingTools {
             if (AddSpritesToListElements.Count != 0) {
                 commands += cmdAddSpritesToList + "({";
                 for (int i = 0; i < AddSpritesToListElements.Count; i++) {
-                    InserterdElement element = AddSpritesToListElements[i] as InserterdElement;
+                    InsertedElement element = AddSpritesToListElements[i] as InsertedElement;
                     int xPos = 0;
                     int yPos = 0;
                     int xSize = 0;
@@ -545,7 +545,7 @@ namespace Editor.EditingTools {
         /// <param name="code">Kod do parsowania</param>
         public void ParseCode(string code) {
             // Parsing replaces all current elements. It does not merge with them.
-            foreach (InserterdElement element in elements) element.bitmap.Dispose();
+            foreach (InsertedElement element in elements) element.bitmap.Dispose();
             elements.Clear();
             string[] commands = code.Replace("\r", "").Split('\n');
             foreach (string comline in commands) {
@@ -609,7 +609,7 @@ namespace Editor.EditingTools {
         /// <param name="isSSet">Czy element jest setem</param>
         /// <param name="usingList">Czy element używa liści</param>
         private void AddElemFromStrings(ref string[] strings, bool isSSet, bool usingList) {
-            InserterdElement elem = new InserterdElement();
+            InsertedElement elem = new InsertedElement();
             elem.fileName = strings[0].Replace("\"", "");
             if (isSSet) {
                 elem.fileName += "/0000.png";
@@ -653,7 +653,7 @@ namespace Editor.EditingTools {
             // The search goes from the end, so the topmost drawn element wins. The edges are
             // exclusive, so a click exactly on the border misses.
             for (int i = elements.Count - 1; i >= 0; i--) {
-                InserterdElement element = (InserterdElement)elements[i];
+                InsertedElement element = (InsertedElement)elements[i];
                 if (pos.X > element.position.X && pos.Y > element.position.Y && pos.X < element.position.X + element.size.Width && pos.Y < element.position.Y + element.size.Height) {
                     return i;
                 }
@@ -666,10 +666,10 @@ namespace Editor.EditingTools {
         /// </summary>
         /// <param name="pos">Pozycja wskaźnika myszy</param>
         /// <returns>Szukany element</returns>
-        private InserterdElement LocateElem(Point pos) {
+        private InsertedElement LocateElem(Point pos) {
             int ind = LocateElemInd(pos);
             if (ind != -1) {
-                return (InserterdElement)elements[ind];
+                return (InsertedElement)elements[ind];
             }
             return null;
         }

@@ -19,7 +19,7 @@ namespace Editor.Forms
         /// <summary>
         /// Layout comes from resources; a missing value-type key throws when unboxed.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeObjectAndCritterPanels()
         {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FormDynamicProperties));
             this.labelRoomObjText12.AccessibleName = resources.GetString("labelRoomObjText12.AccessibleName");

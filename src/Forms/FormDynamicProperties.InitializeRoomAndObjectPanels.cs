@@ -11,7 +11,7 @@ namespace Editor.Forms
     /// <summary>
     /// Layout comes from localized resources; a missing value-type entry throws when cast.
     /// </summary>
-    private void InitializeComponentPart2()
+    private void InitializeRoomAndObjectPanels()
         {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FormDynamicProperties));
             labelRoomText6.Visible = ((System.Boolean)(resources.GetObject("labelRoomText6.Visible")));

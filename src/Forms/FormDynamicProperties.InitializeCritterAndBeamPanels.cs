@@ -11,7 +11,7 @@ namespace Editor.Forms
 		/// <summary>
 		/// Control layout and text are read from resources for the current UI culture.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeCritterAndBeamPanels()
 		{
 			ResourceManager resources = new System.Resources.ResourceManager(typeof(FormDynamicProperties));
 			this.labelCritterText5.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("labelCritterText5.RightToLeft")));

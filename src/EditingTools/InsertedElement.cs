@@ -5,7 +5,7 @@ namespace Editor.EditingTools
 	/// <summary>
 	/// Holds only public fields, with no logic or validation.
 	/// </summary>
-	class InserterdElement
+	class InsertedElement
 	{
 		public string fileName;
 		public Point position;

@@ -7,7 +7,8 @@ namespace Editor.Forms {
 	public partial class FormDynamicProperties : Form {
 		/// <summary>
 		/// Control sizes, positions and text load from resources; setup continues in
-		/// InitializeComponentPart2 through Part4.
+		/// InitializeRoomAndObjectPanels, InitializeObjectAndCritterPanels and
+		/// InitializeCritterAndBeamPanels.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -555,9 +556,9 @@ namespace Editor.Forms {
 			this.labelRoomText6.Text = resources.GetString("labelRoomText6.Text");
 			this.labelRoomText6.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("labelRoomText6.TextAlign")));
 			this.toolTip.SetToolTip(this.labelRoomText6, resources.GetString("labelRoomText6.ToolTip"));
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
+			this.InitializeRoomAndObjectPanels();
+			this.InitializeObjectAndCritterPanels();
+			this.InitializeCritterAndBeamPanels();
 		}
 	}
 }
