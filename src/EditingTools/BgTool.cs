@@ -191,10 +191,10 @@ public class BgTool : EditingTool
         if (resizingBgRect || draggingBgRect)
             return;
 
-        Point pxPos = new(PxToPctsX(x), PxToPctsY(y));
+        Point pctsPos = new(PxToPctsX(x), PxToPctsY(y));
         // Every click reselects the topmost rectangle under the cursor, or clears the selection if
         // there is none.
-        UpdateListBoxRects(LocateBgRectInd(pxPos));
+        UpdateListBoxRects(LocateBgRectInd(pctsPos));
 
         switch (clickType)
         {
@@ -203,13 +203,13 @@ public class BgTool : EditingTool
                     return;
 
                 formMain.CreateUndo();
-                lastPlDragStart = pxPos;
+                lastPlDragStart = pctsPos;
                 var bgRect = formBg.listBoxRects.SelectedItem as BgRect;
 
                 // Hits strictly inside the bottom-right handle square resize the rectangle;
                 // anywhere else moves it.
-                if (pxPos.X > bgRect.pos.X + bgRect.size.Width - PxToPctsX(resizingRectSize) && pxPos.X < bgRect.pos.X + bgRect.size.Width &&
-                    pxPos.Y > bgRect.pos.Y + bgRect.size.Height - PxToPctsY(resizingRectSize) && pxPos.Y < bgRect.pos.Y + bgRect.size.Height)
+                if (pctsPos.X > bgRect.pos.X + bgRect.size.Width - PxToPctsX(resizingRectSize) && pctsPos.X < bgRect.pos.X + bgRect.size.Width &&
+                    pctsPos.Y > bgRect.pos.Y + bgRect.size.Height - PxToPctsY(resizingRectSize) && pctsPos.Y < bgRect.pos.Y + bgRect.size.Height)
                 {
                     lastPlDragSize = bgRect.size;
                     resizingBgRect = true;

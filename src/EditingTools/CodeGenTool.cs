@@ -138,7 +138,7 @@ namespace Editor.EditingTools {
             Point mousePos = new Point(x, y);
 
             switch (clickType) {
-                case 1: {
+                case (int)MouseClickType.Single: {
                         // The list selection follows the click even when no element is hit (index
                         // -1 clears it).
                         int ind = LocateElemInd(mousePos);
@@ -183,7 +183,7 @@ namespace Editor.EditingTools {
         /// <param name="altPressed">Czy klawisz alt jest wciśnięty</param>
         public override void MouseUp(int x, int y, int clickType, bool shiftPressed, bool ctrlPressed, bool altPressed) {
             switch (clickType) {
-                case 1: {
+                case (int)MouseClickType.Single: {
                         // Only a drag started in MouseDown ends here; a release without one is
                         // ignored.
                         if (movPlacElem) {

@@ -71,7 +71,7 @@ namespace Editor.EditingTools {
         /// <param name="altPressed">Czy klawisz alt jest wciśnięty</param>
         public override void MouseDown(int x, int y, int clickType, bool shiftPressed, bool ctrlPressed, bool altPressed) {
             switch (clickType){
-                case 1:
+                case (int)MouseClickType.Single:
                     // Left click keeps the pending object in the room. Right click closes the
                     // form, and FormInsertObjectClosed then removes the pending object.
                     InsertObjectToInsert();
@@ -95,12 +95,12 @@ namespace Editor.EditingTools {
         /// <summary>
         /// Inicjalizuje wstawianie nowego obiektu
         /// </summary>
-        public void PrepareObjectToInsert(string objectId) {
+        public void PrepareObjectToInsert(string objectName) {
             // Any previous pending object is removed first, so only one uninserted object exists
             // at a time.
             CancelObjectToInsert();
             
-            string fileName = "Objects/" + objectId + ".txt";
+            string fileName = "Objects/" + objectName + ".txt";
             // An undo point is created before the object is added, so undo removes it.
             formMain.CreateUndo();
             ActiveObjectId = editorInterface.CreateNewObject(fileName);

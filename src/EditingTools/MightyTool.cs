@@ -148,7 +148,7 @@ namespace Editor.EditingTools
 
 			switch( clickType )
 			{
-			case 1: // Left mouse button
+			case (int)MouseClickType.Single: // Left mouse button
 				if( ToolState == MightyToolState.None )
 				{
 					if( objIdUnderCursor >= 0 ) // If click on existing object
@@ -245,11 +245,9 @@ namespace Editor.EditingTools
 			int fieldX = PixelToFieldX( x );
 			int fieldY = PixelToFieldY( y );
 
-			int objIdUnderCursor = editorInterface.GetObjectAtPos( fieldX, fieldY );
-
 			switch( clickType )
 			{
-			case 1: // Left mouse button
+			case (int)MouseClickType.Single: // Left mouse button
 				ToolState = MightyToolState.None;
 				lastUsedX = fieldX;
 				lastUsedY = fieldY;

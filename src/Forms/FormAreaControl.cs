@@ -364,7 +364,7 @@ namespace Editor.Forms
 		{
 			if (listSelections.SelectedItem != null)
 			{
-				editorInterface.SetSelectionName(listSelections.SelectedIndex, nameBox.Text.ToString());
+				editorInterface.SetSelectionName(listSelections.SelectedIndex, nameBox.Text);
 			}
 			RefreshList();
 		}
@@ -375,7 +375,7 @@ namespace Editor.Forms
 			{
 				if (listSelections.SelectedItem != null)
 				{
-					editorInterface.SetSelectionName(listSelections.SelectedIndex, nameBox.Text.ToString());
+					editorInterface.SetSelectionName(listSelections.SelectedIndex, nameBox.Text);
 				}
 				RefreshList();
 			}

@@ -82,13 +82,13 @@ namespace Editor.Forms
                 // Open script file in Notepad.
                 if (textBoxRoomScriptName.Text != "")
                 {
-                    Process findAppProcess = new Process();
-                    findAppProcess.StartInfo.FileName = "notepad.exe";
-                    findAppProcess.StartInfo.WorkingDirectory = ".";
+                    Process notepadProcess = new Process();
+                    notepadProcess.StartInfo.FileName = "notepad.exe";
+                    notepadProcess.StartInfo.WorkingDirectory = ".";
                     // The stored name is relative with forward slashes, so it only resolves when
                     // the current directory is still the working folder the path was made against.
-                    findAppProcess.StartInfo.Arguments = editorInterface.GetRoomScriptName();
-                    findAppProcess.Start();
+                    notepadProcess.StartInfo.Arguments = editorInterface.GetRoomScriptName();
+                    notepadProcess.Start();
                 }
             }
         }
@@ -182,10 +182,10 @@ namespace Editor.Forms
         {
             try
             {
-                int x = Convert.ToInt32(this.textBoxRoomMaxMoves.Text);
+                int maxMoves = Convert.ToInt32(this.textBoxRoomMaxMoves.Text);
                 // Negative move limits are sent through the same handler as text that is not a
                 // number, so the user sees one message.
-                if (x < 0)
+                if (maxMoves < 0)
                 {
                     throw new System.FormatException();
                 }
@@ -386,7 +386,7 @@ namespace Editor.Forms
             {
                 // Any value from 0 to 4294967295 is accepted; the parsed value itself is not used
                 // here.
-                UInt32 x = Convert.ToUInt32(this.textBoxRoomObjRandSeed.Text);
+                Convert.ToUInt32(this.textBoxRoomObjRandSeed.Text);
             }
             catch (FormatException)
             {

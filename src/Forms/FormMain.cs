@@ -288,12 +288,12 @@ namespace Editor.Forms
 			if(InGameMode) return;
 			if( modifiedFlag && !this.modifiedFlag) {
 				this.modifiedFlag = true;
-				Text = "Fillets 2 Editor - " + lastSavedFileName + "*";
+				Text = applicationName + " - " + lastSavedFileName + "*";
 				return;
 			}
 			if(!modifiedFlag) {
 				this.modifiedFlag = false;
-				Text = "Fillets 2 Editor - " + lastSavedFileName;
+				Text = applicationName + " - " + lastSavedFileName;
 			}
 		}
 
@@ -1669,8 +1669,8 @@ namespace Editor.Forms
 		{
 			if(folderBrowserDialog.ShowDialog() == DialogResult.OK) {
 
-				string missionName = Path.GetFileName(folderBrowserDialog.SelectedPath);
-				string resMsg = editorInterface.CerateCampaignPacket(missionName);
+				string campaignName = Path.GetFileName(folderBrowserDialog.SelectedPath);
+				string resMsg = editorInterface.CerateCampaignPacket(campaignName);
 
 				MessageBox.Show(resMsg, EditorLoc.LocStr("PacketBuildResult"));
 			}
@@ -1986,13 +1986,13 @@ namespace Editor.Forms
 		private int GetClickType(MouseEventArgs e) {
 			if(e.Clicks == 1) {
 				switch(e.Button) {
-					case MouseButtons.Left: return 1;
+					case MouseButtons.Left: return (int)MouseClickType.Single;
 					case MouseButtons.Right: return -1;
 					case MouseButtons.Middle: return 3;
 				}
 			} else {
 				switch(e.Button) {
-					case MouseButtons.Left: return 2;
+					case MouseButtons.Left: return (int)MouseClickType.Double;
 					case MouseButtons.Right: return -2;
 				}
 			}
