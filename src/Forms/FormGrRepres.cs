@@ -152,13 +152,13 @@ namespace Editor.Forms
 		/// </summary>
 		/// <param name="fileName">Nazwa pliku</param>
 		/// <param name="selStart">Indeks poczatku nazwy pliku w textBox-ie</param>
-		private void AddQuotasToCommand(string fileName, int selStart)
+		private void AddQuotesToCommand(string fileName, int selStart)
 		{
 			// The opening quote is inserted only when the character before the name is not already
 			// a quote. At the very start of the text there is no previous character, so a quote is
 			// always added.
 			int finishIndex = selStart + fileName.Length;
-			if (selStart-1 <= -1 || textBoxCommands.Text[selStart-1] != '\"')
+			if (selStart <= 0 || textBoxCommands.Text[selStart-1] != '\"')
 			{
 				textBoxCommands.Text = textBoxCommands.Text.Insert(selStart, "\"");
 				finishIndex++;
@@ -251,7 +251,7 @@ namespace Editor.Forms
 			string text;
 			// A container shows only its type. Other elements show "type - file name", or "type -
 			// identifier" when the file name is empty.
-			if (grElDescription.type == "Container")
+			if (grElDescription.type == GrElDescription.typeCont)
 			{
 				text = grElDescription.type;
 			}
@@ -305,7 +305,7 @@ namespace Editor.Forms
 			// dodawanie elementow odblokowujemy, gdy zaznaczony obiekt ma pusta reprezentacje
 			// albo gdy zaznaczony jest kontener bez komend konstruujacych
 			if( (nodes.Count == 0 && selNode == null && ActiveObjectId!=-1) || 
-				(selNode != null && ((GrElDescription)selNode.Tag).type == "Container" && 
+				(selNode != null && ((GrElDescription)selNode.Tag).type == GrElDescription.typeCont && 
 				((GrElDescription)selNode.Tag).constrCommands == "" && ActiveObjectId!=-1))
 			{
 				EnableAddButtons();
@@ -316,7 +316,7 @@ namespace Editor.Forms
 			}
 
 			// przypadek, kiedy odblokowujemy przyciski i checkboxy konstruktora
-			if(selNode != null && ((GrElDescription)selNode.Tag).type == "Container" && ActiveObjectId!=-1)
+			if(selNode != null && ((GrElDescription)selNode.Tag).type == GrElDescription.typeCont && ActiveObjectId!=-1)
 			{
 				EnableConstrCmdsInterface();
 			}
@@ -332,7 +332,7 @@ namespace Editor.Forms
 			// Only children of a container with more than one child can move. Top-level nodes have
 			// no parent, so buttonUp_Click and buttonDown_Click can rely on Parent being non-null.
 			if (selNode != null && selNode.Parent != null && selNode.Parent.Nodes.Count>1 &&
-				((GrElDescription)selNode.Parent.Tag).type == "Container")
+				((GrElDescription)selNode.Parent.Tag).type == GrElDescription.typeCont)
 			{
 				if(selNode.Index != 0)
 				{
@@ -397,21 +397,21 @@ namespace Editor.Forms
 				numericUpDownLayer.Enabled = true;
 				switch(grElDescription.type)
 				{
-					case "Container":
+					case GrElDescription.typeCont:
 						textBoxCommands.Text = grElDescription.constrCommands.Replace("\n","\r\n");
 						// This must come after the Text assignment above. That assignment runs
 						// textBoxCommands_TextChanged, which sets the flag to true, so clearing it
 						// earlier would make a freshly loaded container look edited.
 						constrCmdsChanged = false;
 						break;
-					case "Sprite":
+					case GrElDescription.typeSpr:
 						checkBoxDrawAditive.Enabled = true;
 						checkBoxDrawAditive.Checked = grElDescription.drawAditive;
 						textBoxFileName.Enabled = true;
 						textBoxFileName.Text = grElDescription.fileName;
 						textBoxIdentifier.Text = grElDescription.identifier;
 						break;
-					case "Sprite set":
+					case GrElDescription.typeSSet:
 						checkBoxDrawAditive.Enabled = true;
 						checkBoxDrawAditive.Checked = grElDescription.drawAditive;
 						textBoxFileName.Enabled = true;
@@ -555,26 +555,26 @@ namespace Editor.Forms
 		/// <param name="path">Sciezka do rodzica tworzonej reprezentacji</param>
 		private void CreateNodeRepresentation(TreeNode treeNode, string path)
 		{
-			// prntIndex stays -1 for images and image sequences. Only containers return the index
+			// parentIndex stays -1 for images and image sequences. Only containers return the index
 			// that their children's paths are built from.
-			int prntIndex = -1;
+			int parentIndex = -1;
 
 			/// Typ obiektu - na tej podstawie okreslamy typy parametrow dla polecenia - z grElDesc.
 			switch(((GrElDescription)(treeNode.Tag)).type)
 			{
-				case "Container":
-					prntIndex = editorInterface.CreateGrElemCont(ActiveObjectId, path,
+				case GrElDescription.typeCont:
+					parentIndex = editorInterface.CreateGrElemCont(ActiveObjectId, path,
 						((GrElDescription)(treeNode.Tag)).layer, 
 						((GrElDescription)(treeNode.Tag)).constrCommands);
 					break;
-				case "Sprite":
+				case GrElDescription.typeSpr:
 					editorInterface.CreateGrElemSprt(ActiveObjectId, path,
 						((GrElDescription)(treeNode.Tag)).layer,
 						((GrElDescription)(treeNode.Tag)).drawAditive,
 						((GrElDescription)(treeNode.Tag)).fileName,
 						((GrElDescription)(treeNode.Tag)).identifier);
 					break;
-				case "Sprite set":
+				case GrElDescription.typeSSet:
 					editorInterface.CreateGrElemSSet(ActiveObjectId, path,
 						((GrElDescription)(treeNode.Tag)).layer,
 						((GrElDescription)(treeNode.Tag)).drawAditive,
@@ -601,11 +601,11 @@ namespace Editor.Forms
 						/// Slash dodajemy tylko wtedy, gdy sciezka sie nim nie konczy.
 						if (path[path.Length-1] != '/')
 					{
-						CreateNodeRepresentation(node, path + "/" + prntIndex.ToString());
+						CreateNodeRepresentation(node, path + "/" + parentIndex.ToString());
 					}
 					else
 					{
-						CreateNodeRepresentation(node, path + prntIndex.ToString());
+						CreateNodeRepresentation(node, path + parentIndex.ToString());
 					}
 				}
 			}
@@ -641,19 +641,19 @@ namespace Editor.Forms
 			switch(editorInterface.GetElemType(ActiveObjectId, path))
 			{
 				case 1:
-					grElDescription = new GrElDescription("Container");
+					grElDescription = new GrElDescription(GrElDescription.typeCont);
 					grElDescription.constrCommands = editorInterface.GetElemConstrCommands(ActiveObjectId, path);
 					childNode.Text = ConstructNodeText(grElDescription);
 					break;
 				case 2:
-					grElDescription = new GrElDescription("Sprite");
+					grElDescription = new GrElDescription(GrElDescription.typeSpr);
 					grElDescription.drawAditive = editorInterface.GetElemDrawingAditive(ActiveObjectId, path);
 					grElDescription.fileName = editorInterface.GetElemFileName(ActiveObjectId, path);
 					grElDescription.identifier = editorInterface.GetElemIdent(ActiveObjectId, path);
 					childNode.Text = ConstructNodeText(grElDescription);
 					break;
 				case 3:
-					grElDescription = new GrElDescription("Sprite set");
+					grElDescription = new GrElDescription(GrElDescription.typeSSet);
 					grElDescription.drawAditive = editorInterface.GetElemDrawingAditive(ActiveObjectId, path);
 					grElDescription.fileName = editorInterface.GetElemFileName(ActiveObjectId, path);
 					grElDescription.from = editorInterface.GetElemFrom(ActiveObjectId, path);
@@ -870,7 +870,7 @@ namespace Editor.Forms
 			this.buttonOK.Text = resources.GetString("buttonOK.Text");
 			this.buttonOK.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("buttonOK.TextAlign")));
 			this.buttonOK.Visible = ((bool)(resources.GetObject("buttonOK.Visible")));
-			this.buttonOK.Click += new System.EventHandler(buttonOK_Click);
+			this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
 			// 
 			// openFileDialog
 			// 
@@ -1961,7 +1961,7 @@ namespace Editor.Forms
 				// lastSpriteWorkingDir keeps the full folder for the next dialog.
 				string fileName = (openFileDialog.FileName.Replace(workingDir, "")).Replace( '\\', '/' );
 				lastSpriteWorkingDir = Path.GetDirectoryName(openFileDialog.FileName);
-				AddNodeAtCurrentPlace(new GrElDescription("Sprite", fileName, ""));
+				AddNodeAtCurrentPlace(new GrElDescription(GrElDescription.typeSpr, fileName, ""));
 				CreateGrRepres(false);
 			}
 			this.Focus();
@@ -1976,14 +1976,14 @@ namespace Editor.Forms
 			if(ShowSpriteSetDialog(ref fileDir, ref from, ref to))
 			{
 				// A new image sequence always starts with step 1.
-				AddNodeAtCurrentPlace(new GrElDescription("Sprite set", fileDir,from,to,1,""));
+				AddNodeAtCurrentPlace(new GrElDescription(GrElDescription.typeSSet, fileDir,from,to,1,""));
 				CreateGrRepres(false);
 			}
 		}
 
 		private void buttonAddContainer_Click(object sender, System.EventArgs e)
 		{
-			AddNodeAtCurrentPlace(new GrElDescription("Container"));
+			AddNodeAtCurrentPlace(new GrElDescription(GrElDescription.typeCont));
 			CreateGrRepres(false);
 		}
 
@@ -2003,18 +2003,18 @@ namespace Editor.Forms
 			}
 
 			/// Formowanie wezla i dodanie go do kolekcji znajdujacej sie powyzej.
-			TreeNode svNode = new TreeNode("Container");
-			TreeNode chNode = treeViewGrRepres.SelectedNode;
-			svNode.Tag = new GrElDescription("Container");
+			TreeNode containerNode = new TreeNode("Container");
+			TreeNode movedNode = treeViewGrRepres.SelectedNode;
+			containerNode.Tag = new GrElDescription(GrElDescription.typeCont);
 
 			/// Przenosimy zaznaczony wezel do nowego kontenera.
 			treeViewGrRepres.SelectedNode.Remove();
-			svNode.Nodes.Add(chNode);
+			containerNode.Nodes.Add(movedNode);
 
-			nodesCurCollection.Add(svNode);
+			nodesCurCollection.Add(containerNode);
 			treeViewGrRepres.ExpandAll();
 			UpdateModifGUI();
-			treeViewGrRepres.SelectedNode = svNode;
+			treeViewGrRepres.SelectedNode = containerNode;
 			CreateGrRepres(false);
 		}
 
@@ -2324,12 +2324,12 @@ namespace Editor.Forms
 			// end index is pushed past the 34-character end marker, so the block covers both
 			// markers. For example, with the start marker at 10 and the end marker at 50, the
 			// range is 10 to 84. The end marker is looked for after the start marker.
-			startIndex = textBoxCommands.Text.IndexOf("-- code generated with tool\r\n");
-			endIndex = textBoxCommands.Text.IndexOf("-- end of code generated with tool", Math.Max(startIndex, 0));
+			startIndex = textBoxCommands.Text.IndexOf(Editor.EditingTools.CodeGenTool.begSegCode);
+			endIndex = textBoxCommands.Text.IndexOf(Editor.EditingTools.CodeGenTool.endSegCode, Math.Max(startIndex, 0));
 
 			if (endIndex != -1)
 			{
-				endIndex = endIndex + "-- end of code generated with tool".Length;
+				endIndex = endIndex + Editor.EditingTools.CodeGenTool.endSegCode.Length;
 			}
 
 			return (startIndex != -1 && endIndex != -1);
@@ -2386,29 +2386,28 @@ namespace Editor.Forms
 				// Trim removes the '\r' and any spaces that the popup's selection growth may have
 				// taken in.
 				string fileName = textBoxCommands.SelectedText.Trim().Replace('/', Path.DirectorySeparatorChar);
-				string workingDir = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + 
+				string generationsDir = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + 
 					"Scripts/Generations/";
-				string scriptWorkingDir = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar;
+				string workingDir = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar;
 
 				// A selected name is first looked up as a generated script, with ".lua" added.
 				// Otherwise it is treated as a file relative to the current directory and started
 				// with its associated program.
-				if (File.Exists(workingDir + fileName + ".lua"))
+				if (File.Exists(generationsDir + fileName + ".lua"))
 				{
-					System.Diagnostics.Process prss = new System.Diagnostics.Process();
-					prss.StartInfo.FileName = "notepad.exe";
-					prss.StartInfo.WorkingDirectory = workingDir;
-					prss.StartInfo.Arguments = "\"" + workingDir + fileName + ".lua" + "\"";
-					prss.Start();
+					System.Diagnostics.Process process = new System.Diagnostics.Process();
+					process.StartInfo.FileName = "notepad.exe";
+					process.StartInfo.WorkingDirectory = generationsDir;
+					process.StartInfo.Arguments = "\"" + generationsDir + fileName + ".lua" + "\"";
+					process.Start();
 				}
 				else
-					if (File.Exists(scriptWorkingDir + fileName))
+					if (File.Exists(workingDir + fileName))
 				{
-					System.Diagnostics.Process prss = new System.Diagnostics.Process();
-					string actDir = scriptWorkingDir;
-					prss.StartInfo.FileName = actDir + fileName;
-					prss.StartInfo.WorkingDirectory= actDir;
-					prss.Start();
+					System.Diagnostics.Process process = new System.Diagnostics.Process();
+					process.StartInfo.FileName = workingDir + fileName;
+					process.StartInfo.WorkingDirectory= workingDir;
+					process.Start();
 				}
 			}
 		}
@@ -2436,11 +2435,11 @@ namespace Editor.Forms
 					textBoxCommands.SelectedText.Length);
 
 				/// Usuwamy z nazwy katalog skryptow i rozszerzenie.
-				string annotateName = fileName.Replace("Scripts/Generations/","").Replace(".lua","");
-				textBoxCommands.Text = textBoxCommands.Text.Insert(selStart, annotateName);
+				string scriptName = fileName.Replace("Scripts/Generations/","").Replace(".lua","");
+				textBoxCommands.Text = textBoxCommands.Text.Insert(selStart, scriptName);
 				
 				/// Dokladamy takze (), oraz ustawiamy kursor pomiedzy nimi.
-				int finishIndex = selStart + annotateName.Length;
+				int finishIndex = selStart + scriptName.Length;
 				// "()" is added only when the name is not already followed by '(', and the caret
 				// is placed between the brackets. For example, "foo" inserted at 5 gives
 				// finishIndex 8, "()" at 8..9, and the caret at 9. The length check avoids
@@ -2476,7 +2475,7 @@ namespace Editor.Forms
 				textBoxCommands.Text = textBoxCommands.Text.Remove(selStart, 
 					textBoxCommands.SelectedText.Length);
 				textBoxCommands.Text = textBoxCommands.Text.Insert(selStart,fileName);
-				AddQuotasToCommand(fileName, selStart);
+				AddQuotesToCommand(fileName, selStart);
 			}
 			this.Focus();
 
@@ -2494,7 +2493,7 @@ namespace Editor.Forms
 				textBoxCommands.Text = textBoxCommands.Text.Remove(selStart, 
 					textBoxCommands.SelectedText.Length);
 				textBoxCommands.Text = textBoxCommands.Text.Insert(selStart,path);
-				AddQuotasToCommand(path, selStart);
+				AddQuotesToCommand(path, selStart);
 			}
 		}
 
