@@ -478,7 +478,7 @@ namespace Editor.EditingTools {
             // List elements are collected here and written after all other commands, in a single
             // AddSpritesToList. Their position among the other elements is therefore lost on
             // regeneration.
-            ArrayList AddSpritesToListElements = new ArrayList();
+            ArrayList listElements = new ArrayList();
             string commands = begSegCode;
             bool openedCommand = false;
             for (int i = 0; i < elements.Count; i++) {
@@ -509,16 +509,16 @@ namespace Editor.EditingTools {
                         commands += String.Format(cmdAddSpriteSet + "(\"{0}\", {1}, {2}, {3}, {4})\r\n", element.fileName.Substring(0, element.fileName.LastIndexOf('/')), xPos, yPos, xSize, ySize);
                     }
                 } else {
-                    AddSpritesToListElements.Add(element);
+                    listElements.Add(element);
                 }
             }
             if (openedCommand) {
                 CloseCmd(ref commands, ref openedCommand);
             }
-            if (AddSpritesToListElements.Count != 0) {
+            if (listElements.Count != 0) {
                 commands += cmdAddSpritesToList + "({";
-                for (int i = 0; i < AddSpritesToListElements.Count; i++) {
-                    InsertedElement element = AddSpritesToListElements[i] as InsertedElement;
+                for (int i = 0; i < listElements.Count; i++) {
+                    InsertedElement element = listElements[i] as InsertedElement;
                     int xPos = 0;
                     int yPos = 0;
                     int xSize = 0;

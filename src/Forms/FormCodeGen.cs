@@ -585,10 +585,10 @@ namespace Editor.Forms
 			// takes effect only after the list is rebuilt.
 			e.ItemWidth = listBoxFiles.Width;
 
-			string TexturePath = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + "Graphics" + labelPath.Text.Replace('/',Path.DirectorySeparatorChar) + listBoxFiles.Items[e.Index];
-			if(File.Exists(TexturePath))
+			string texturePath = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + "Graphics" + labelPath.Text.Replace('/',Path.DirectorySeparatorChar) + listBoxFiles.Items[e.Index];
+			if(File.Exists(texturePath))
 			{
-				Bitmap img  = new Bitmap(TexturePath);
+				Bitmap img  = new Bitmap(texturePath);
 				// Thumbnail height plus a 3 px margin above and below, matching the draw offset. A
 				// 64 px image at imgCoef 4 gives 16 + 6 = 22.
 				e.ItemHeight = img.Height / imgCoef + 6;
@@ -606,10 +606,10 @@ namespace Editor.Forms
 
 			if(e.Index != -1)
 			{
-				string TexturePath = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + "Graphics" + labelPath.Text.Replace('/',Path.DirectorySeparatorChar) + listBoxFiles.Items[e.Index];
-				if(File.Exists(TexturePath))
+				string texturePath = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + "Graphics" + labelPath.Text.Replace('/',Path.DirectorySeparatorChar) + listBoxFiles.Items[e.Index];
+				if(File.Exists(texturePath))
 				{
-					Bitmap img  = new Bitmap(TexturePath);
+					Bitmap img  = new Bitmap(texturePath);
 
 					e.Graphics.DrawImage(img, e.Bounds.Left + 3, e.Bounds.Top + 3, img.Width / imgCoef, img.Height / imgCoef);
 					// Text starts after the 3 px left margin, the thumbnail width and a 3 px gap.
@@ -658,10 +658,10 @@ namespace Editor.Forms
 						// the previous one. "/a/b/" becomes "/a/b", whose last '/' is at 2, giving
 						// "/a/". For "/a/" the last '/' is at 0, which resets to "/".
 						labelPath.Text = labelPath.Text.Remove(labelPath.Text.Length - 1, 1);
-						int nextIndex = labelPath.Text.LastIndexOf('/');
-						if(nextIndex != 0)
+						int lastSlashIndex = labelPath.Text.LastIndexOf('/');
+						if(lastSlashIndex != 0)
 						{
-							labelPath.Text = labelPath.Text.Remove(nextIndex + 1, labelPath.Text.Length - nextIndex - 1);
+							labelPath.Text = labelPath.Text.Remove(lastSlashIndex + 1, labelPath.Text.Length - lastSlashIndex - 1);
 						}
 						else
 						{

@@ -327,10 +327,7 @@ namespace Editor.Forms
 			if (listBoxGrRepreses.SelectedIndex != -1)
 			{
 				formMain.CreateUndo();
-				string shapeIdent = ShapeIdent;
-				int grNum = listBoxGrRepreses.SelectedIndex;
-
-				editorInterface.GrRepresDbChangeRepres(ActiveObjectId, shapeIdent, grNum);
+				editorInterface.GrRepresDbChangeRepres(ActiveObjectId, ShapeIdent, listBoxGrRepreses.SelectedIndex);
 				formGrRepres.UpdateContents();
 				formGrRepres.UpdatePropObjGrRepres();
 			}
